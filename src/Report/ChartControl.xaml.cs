@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Statistic.Report
+{
+    public partial class ChartControl : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML.
+        /// </summary>
+        public ChartControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

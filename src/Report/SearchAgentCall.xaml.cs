@@ -1,0 +1,56 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+using Statistic.Command;
+
+namespace Statistic.Report
+{
+    public partial class SearchAgentCall : UserControl
+    {
+        public SearchAgentCall()
+        {
+            InitializeComponent();
+            // Index 0 is "全部", so the first query covers all groups unless changed.
+            comboBoxList.ItemsSource = DataInit.AgentGroupName;
+            comboBoxList.SelectedIndex = 0; //默认第一条
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+
+            var query = new GetAgentCallSimpleInfoRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            // Attached per click to the shared client and removed in the callback. Overlapping
+            // clicks attach the handler more than once.
+            DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted += new EventHandler<GetAgentCallSimpleInfoCompletedEventArgs>(ServiceClient_GetAgentCallSimpleInfoCompleted);
+            DataInit.ServiceClient.GetAgentCallSimpleInfoAsync(query);
+        }
+
+        void ServiceClient_GetAgentCallSimpleInfoCompleted(object sender, GetAgentCallSimpleInfoCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted -= this.ServiceClient_GetAgentCallSimpleInfoCompleted;
+            // e.Result throws if the call failed, before Hide runs.
+            grideView.DataContext = e.Result.response;
+            ShowStatusControl.Hide(this);
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+using Statistic.Command;
+
+namespace Statistic.Report
+{
+    public partial class SearchAgentSucCall : UserControl
+    {
+        public SearchAgentSucCall()
+        {
+            InitializeComponent();
+            comboBoxList.ItemsSource = DataInit.AgentGroupName;
+            comboBoxList.SelectedIndex = 0; //默认第一条
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+
+            // The selected group and time range filter the request for successful agent calls.
+            var query = new GetAgentCallSucInfoRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            // Attached per click to the shared client and removed in the callback. Overlapping
+            // clicks attach it more than once.
+            DataInit.ServiceClient.GetAgentCallSucInfoCompleted += new EventHandler<GetAgentCallSucInfoCompletedEventArgs>(ServiceClient_GetAgentCallSucInfoCompleted);
+            DataInit.ServiceClient.GetAgentCallSucInfoAsync(query);
+        }
+        void ServiceClient_GetAgentCallSucInfoCompleted(object sender, GetAgentCallSucInfoCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.GetAgentCallSucInfoCompleted -= this.ServiceClient_GetAgentCallSucInfoCompleted;
+            // If the call failed, e.Result throws here and Hide is never reached.
+            grideView.DataContext = e.Result.response;
+            ShowStatusControl.Hide(this);
+        }
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

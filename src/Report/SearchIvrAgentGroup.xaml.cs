@@ -1,0 +1,67 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+using Statistic.Command;
+
+namespace Statistic.Report
+{
+    public partial class SearchIvrAgentGroup : UserControl
+    {
+        public SearchIvrAgentGroup()
+        {
+            InitializeComponent();
+            comboBoxList.ItemsSource = DataInit.AgentGroupName;
+            comboBoxList.SelectedIndex = 0; //默认第一条
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+            grid1.Visibility = Visibility.Collapsed;
+
+            // Uses the 15-second connect rate operation, keyed by the selected agent group.
+            var query = new Get15SecondConnectRateRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
+            DataInit.ServiceClient.Get15SecondConnectRateAsync(query);
+        }
+
+        void ServiceClient_Get15SecondConnectRateCompleted(object sender, Get15SecondConnectRateCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
+            var info = e.Result;
+            // A null response leaves the previous gauge and text values unchanged.
+            if (info.response != null)
+            {
+                // The operation returns connectRate as a string, so double.Parse throws if it is
+                // empty or not in the current culture's number format.
+                turtle.Value = double.Parse(info.response.connectRate);
+                TTTextBox.Text = info.response.connectRate.ToString();
+                // This text is set to a fixed value rather than to anything in the response.
+                lostTerminateTime.Text = "5%";
+                noAnswerTerminateTime.Text = info.response.noAnswerTerminateTime.ToString();
+            }
+
+            ShowStatusControl.Hide(this);
+            grid1.Visibility = Visibility.Visible;
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

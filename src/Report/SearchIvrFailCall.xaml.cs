@@ -1,0 +1,58 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+using Statistic.Command;
+
+namespace Statistic.Report
+{
+    public partial class SearchIvrFailCall : UserControl
+    {
+        public SearchIvrFailCall()
+        {
+            InitializeComponent();
+
+            comboBoxList.ItemsSource = DataInit.ServiceName;
+            comboBoxList.SelectedIndex = 0; //默认第一条
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+            grid1.Visibility = Visibility.Collapsed;
+            // Sends the chosen service name in the agentGroupName field of the 15-second rate
+            // request.
+            var query = new Get15SecondConnectRateRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
+            DataInit.ServiceClient.Get15SecondConnectRateAsync(query);
+        }
+
+        void ServiceClient_Get15SecondConnectRateCompleted(object sender, Get15SecondConnectRateCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
+            // The result is read but not displayed; only visibility is restored.
+            var info = e.Result;
+
+            ShowStatusControl.Hide(this);
+            grid1.Visibility = Visibility.Visible;
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+using Statistic.Command;
+
+namespace Statistic.Report
+{
+    public partial class SearchIvrServiceCode : UserControl
+    {
+        public SearchIvrServiceCode()
+        {
+            InitializeComponent();
+
+            // Lists service names rather than agent groups; the selected name is sent in
+            // agentGroupName.
+            comboBoxList.ItemsSource = DataInit.ServiceName;
+            comboBoxList.SelectedIndex = 0; //默认第一条  
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+            grid1.Visibility = Visibility.Collapsed;
+
+            var query = new GetServiceSimpleInfoRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            // Attached per click to the shared client and removed in the callback. Overlapping
+            // clicks attach it more than once.
+            DataInit.ServiceClient.GetServiceSimpleInfoCompleted += new EventHandler<GetServiceSimpleInfoCompletedEventArgs>(ServiceClient_GetServiceSimpleInfoCompleted);
+            DataInit.ServiceClient.GetServiceSimpleInfoAsync(query);
+        }
+
+        void ServiceClient_GetServiceSimpleInfoCompleted(object sender, GetServiceSimpleInfoCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.GetServiceSimpleInfoCompleted -= this.ServiceClient_GetServiceSimpleInfoCompleted;
+            var info = e.Result;
+            // If the call failed, e.Result throws here and the grid stays collapsed.
+            grideView.DataContext = e.Result.response;
+
+            ShowStatusControl.Hide(this);
+            grid1.Visibility = Visibility.Visible;
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

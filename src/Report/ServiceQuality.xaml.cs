@@ -1,0 +1,53 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+
+namespace Statistic.Report
+{
+    public partial class ServiceQuality : UserControl
+    {
+        public ServiceQuality()
+        {
+            InitializeComponent();
+            comboBoxList.ItemsSource = DataInit.AgentGroupName;
+            comboBoxList.SelectedIndex = 0; //默认第一条
+            timePicker.StartTime = DateTime.Now.AddDays(-1);
+            timePicker.EndTime = DateTime.Now;
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+
+            // Always queries the day-level service quality, whatever the chosen time range.
+            var query = new GetServiceQuality_DayRequest();
+            query.agentGroupName = comboBoxList.SelectedItem.ToString();
+            query.startTime = timePicker.StartTime;
+            query.endTime = timePicker.EndTime;
+
+            DataInit.ServiceClient.GetServiceQuality_DayCompleted += new EventHandler<GetServiceQuality_DayCompletedEventArgs>(ServiceClient_GetServiceQuality_DayCompleted);
+            DataInit.ServiceClient.GetServiceQuality_DayAsync(query);
+        }
+
+        void ServiceClient_GetServiceQuality_DayCompleted(object sender, GetServiceQuality_DayCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.GetServiceQuality_DayCompleted -= this.ServiceClient_GetServiceQuality_DayCompleted;
+            // e.Result throws on a failed call, which leaves the busy indicator showing.
+            grideView.DataContext = e.Result.response;
+            ShowStatusControl.Hide(this);
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Statistic.ServiceReference1;
+using Statistic.Helper;
+
+namespace Statistic.Report
+{
+    public partial class TelephoneTrafficOnAgentGroup : UserControl
+    {
+        public TelephoneTrafficOnAgentGroup()
+        {
+            InitializeComponent();
+        }
+
+        private void btnQuery_Click(object sender, RoutedEventArgs e)
+        {
+            ShowStatusControl.Show(this);
+
+            // The request is sent with no fields set, so it carries no group or time filter.
+            var query = new GetCallcenterSimpleInfoRequest();
+
+            DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted += new EventHandler<GetCallcenterSimpleInfoCompletedEventArgs>(ServiceClient_GetCallcenterSimpleInfoCompleted);
+            DataInit.ServiceClient.GetCallcenterSimpleInfoAsync(query);
+        }
+
+        void ServiceClient_GetCallcenterSimpleInfoCompleted(object sender, GetCallcenterSimpleInfoCompletedEventArgs e)
+        {
+            DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted -= this.ServiceClient_GetCallcenterSimpleInfoCompleted;
+            // e.Result throws if the call failed, and the busy indicator then stays shown.
+            grideView.DataContext = e.Result.response;
+            ShowStatusControl.Hide(this);
+        }
+
+        #region 查询语言
+        private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
+        {
+            string str;
+            str = e.Language.GetString(e.ResId);
+            return str;
+        }
+        #endregion
+    }
+}
