@@ -21,7 +21,7 @@ namespace Statistic
 
         private void Application_Startup(object sender, StartupEventArgs e)
         {
-            this.RootVisual = new MainPage();
+            this.RootVisual = new MainPage(e.InitParams["cc_id"], e.InitParams["cc_pwd"]);
         }
 
         private void Application_Exit(object sender, EventArgs e)

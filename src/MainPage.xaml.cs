@@ -58,6 +58,7 @@ namespace Statistic
            
             newTimer3.Interval =new TimeSpan(0,0,30);
             newTimer3.Tick += new EventHandler(newTimer3_Tick);
+            Inital();
             // The first queue request is made at construction, without waiting for the tab, so the
             // series exists before polling starts.
             InitalQueue();

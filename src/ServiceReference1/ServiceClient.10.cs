@@ -21,7 +21,7 @@ namespace Statistic.ServiceReference1 {
             // InvokeAsync runs OnBeginClose and OnEndClose off the caller, then posts
             // OnCloseCompleted through the synchronization context captured at the call, so
             // completion handlers run on the caller's thread.
-            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         
         /// <summary>

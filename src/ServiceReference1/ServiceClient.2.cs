@@ -3,6 +3,28 @@ using System.ServiceModel;
 
 namespace Statistic.ServiceReference1 {
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+        private System.EventHandler<GetAgentGroupSimpleInfoCompletedEventArgs> aw;
+        private System.EventHandler<GetCallcenterSimpleInfoCompletedEventArgs> ax;
+        private System.EventHandler<Get15SecondConnectRateCompletedEventArgs> ay;
+        private System.EventHandler<GetAgentGroupCompletedEventArgs> az;
+        private System.EventHandler<GetServiceCompletedEventArgs> ba;
+        private System.EventHandler<GetBusyTimeReportCompletedEventArgs> bb;
+        private System.EventHandler<GetIdleTimeReportCompletedEventArgs> bc;
+        private System.EventHandler<GetDataCompletedEventArgs> bd;
+        private System.EventHandler<GetDataUsingDataContractCompletedEventArgs> be;
+        private System.EventHandler<GetRealtimeTelephoneTrafficCompletedEventArgs> bf;
+        private System.EventHandler<GetRealtimeTelephoneTraffic2CompletedEventArgs> bg;
+        private System.EventHandler<GetRealtimeTelephoneTraffic3CompletedEventArgs> bh;
+        private System.EventHandler<GetQueueWaitNumCompletedEventArgs> bi;
+        private System.EventHandler<GetQueueWaitNum2CompletedEventArgs> bj;
+        private System.EventHandler<GetRelatimeAgentInfoCompletedEventArgs> bk;
+        private System.EventHandler<GetTodayTelephoneTrafficCompletedEventArgs> bl;
+        private System.EventHandler<GetQueueWaitLen_HourCompletedEventArgs> bm;
+        private System.EventHandler<GetQueueWaitLen_DayCompletedEventArgs> bn;
+        private System.EventHandler<GetQueueWaitLen_MonthCompletedEventArgs> bo;
+        private System.EventHandler<GetIvrCallTelephoneTraffic_HourCompletedEventArgs> bp;
+        private System.EventHandler<GetIvrCallTelephoneTraffic_DayCompletedEventArgs> bq;
+
         /// <summary>
         /// Subscribers may attach from several threads at once, so this accessor swaps the delegate
         /// with a compare-and-swap loop instead of taking a lock. Every event below repeats the

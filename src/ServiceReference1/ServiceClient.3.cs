@@ -2,6 +2,23 @@ namespace Statistic.ServiceReference1 {
     
     
     public partial class ServiceClient : System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>, Statistic.ServiceReference1.IService {
+        private System.EventHandler<GetIvrCallTelephoneTraffic_MonthCompletedEventArgs> br;
+        private System.EventHandler<GetTrunkingCallInfo_HourCompletedEventArgs> bs;
+        private System.EventHandler<GetTrunkingCallInfo_DayCompletedEventArgs> bt;
+        private System.EventHandler<GetTrunkingCallInfo_MonthCompletedEventArgs> bu;
+        private System.EventHandler<GetAgentCallInfo_HourCompletedEventArgs> bv;
+        private System.EventHandler<GetAgentCallInfo_DayCompletedEventArgs> bw;
+        private System.EventHandler<GetAgentCallInfo_MonthCompletedEventArgs> bx;
+        private System.EventHandler<GetIncomingCallInfo_HourCompletedEventArgs> bz;
+        private System.EventHandler<GetIncomingCallInfo_DayCompletedEventArgs> ca;
+        private System.EventHandler<GetIncomingCallInfo_MonthCompletedEventArgs> cb;
+        private System.EventHandler<GetServiceQuality_HourCompletedEventArgs> cc;
+        private System.EventHandler<GetServiceQuality_DayCompletedEventArgs> cd;
+        private System.EventHandler<GetServiceQuality_MonthCompletedEventArgs> ce;
+        private System.EventHandler<Statistic.ServiceReference1.GetAgentInfoCompletedEventArgs> cf;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cg;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ch;
+
         
         /// <summary>
         /// Every event below keeps its handlers in a private delegate field, so adding or removing
@@ -228,11 +245,11 @@ namespace Statistic.ServiceReference1 {
         /// exception raised here.
         /// </summary>
         private void OnGetAgentWorkInfoCompleted(object state) {
-            if ((this.ao != null)) {
+            if ((this.GetAgentWorkInfoCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the one-element array from OnEndGetAgentWorkInfo; errors and
                 // cancellation travel in e.Error and e.Cancelled instead of being thrown.
-                this.ao(this, new Statistic.ServiceReference1.GetAgentWorkInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAgentWorkInfoCompleted(this, new Statistic.ServiceReference1.GetAgentWorkInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,7 +274,7 @@ namespace Statistic.ServiceReference1 {
             }
             // The order of this array is the contract read by OnBeginGetAgentWorkInfo; keep both
             // in step when adding or moving a parameter.
-            base.InvokeAsync(this.onBeginGetAgentWorkInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentWorkInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,

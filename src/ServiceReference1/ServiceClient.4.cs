@@ -1,8 +1,6 @@
 namespace Statistic.ServiceReference1 {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>, Statistic.ServiceReference1.IService {
         private void OnGetAgentGroupWorkInfoCompleted(object state) {
             if ((this.GetAgentGroupWorkInfoCompleted != null)) {
@@ -25,7 +23,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentGroupWorkInfoCompletedDelegate == null)) {
                 this.onGetAgentGroupWorkInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentGroupWorkInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentGroupWorkInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentGroupWorkInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -94,7 +92,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetCallcenterWorkInfoCompletedDelegate == null)) {
                 this.onGetCallcenterWorkInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCallcenterWorkInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetCallcenterWorkInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetCallcenterWorkInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -164,7 +162,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallSucInfoCompletedDelegate == null)) {
                 this.onGetAgentCallSucInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallSucInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallSucInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallSucInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -235,7 +233,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallFailInfoCompletedDelegate == null)) {
                 this.onGetAgentCallFailInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallFailInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallFailInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallFailInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -306,7 +304,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallSimpleInfoCompletedDelegate == null)) {
                 this.onGetAgentCallSimpleInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallSimpleInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallSimpleInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallSimpleInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -377,7 +375,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetServiceSimpleInfoCompletedDelegate == null)) {
                 this.onGetServiceSimpleInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServiceSimpleInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetServiceSimpleInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetServiceSimpleInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -428,9 +426,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentGroupSimpleInfoCompleted(object state) {
-            if ((this.GetAgentGroupSimpleInfoCompleted != null)) {
+            if ((this.aw != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentGroupSimpleInfoCompleted(this, new GetAgentGroupSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aw(this, new GetAgentGroupSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -448,7 +446,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentGroupSimpleInfoCompletedDelegate == null)) {
                 this.onGetAgentGroupSimpleInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentGroupSimpleInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentGroupSimpleInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentGroupSimpleInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,

@@ -1,6 +1,4 @@
 namespace Statistic.ServiceReference1 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -39,9 +37,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetCallcenterSimpleInfoCompleted(object state) {
-            if ((this.GetCallcenterSimpleInfoCompleted != null)) {
+            if ((this.ax != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCallcenterSimpleInfoCompleted(this, new GetCallcenterSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ax(this, new GetCallcenterSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -59,7 +57,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetCallcenterSimpleInfoCompletedDelegate == null)) {
                 this.onGetCallcenterSimpleInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCallcenterSimpleInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetCallcenterSimpleInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetCallcenterSimpleInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -109,9 +107,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGet15SecondConnectRateCompleted(object state) {
-            if ((this.Get15SecondConnectRateCompleted != null)) {
+            if ((this.ay != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Get15SecondConnectRateCompleted(this, new Get15SecondConnectRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ay(this, new Get15SecondConnectRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -129,7 +127,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGet15SecondConnectRateCompletedDelegate == null)) {
                 this.onGet15SecondConnectRateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGet15SecondConnectRateCompleted);
             }
-            base.InvokeAsync(this.onBeginGet15SecondConnectRateDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGet15SecondConnectRateDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -174,9 +172,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetAgentGroupCompleted(object state) {
-            if ((this.GetAgentGroupCompleted != null)) {
+            if ((this.az != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentGroupCompleted(this, new GetAgentGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.az(this, new GetAgentGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -194,7 +192,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentGroupCompletedDelegate == null)) {
                 this.onGetAgentGroupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentGroupCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentGroupDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentGroupDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetAgentGroupDelegate, this.onGetAgentGroupCompletedDelegate, userState);
         }
@@ -236,9 +234,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetServiceCompleted(object state) {
-            if ((this.GetServiceCompleted != null)) {
+            if ((this.ba != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServiceCompleted(this, new GetServiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ba(this, new GetServiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -256,7 +254,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetServiceCompletedDelegate == null)) {
                 this.onGetServiceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServiceCompleted);
             }
-            base.InvokeAsync(this.onBeginGetServiceDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetServiceDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetServiceDelegate, this.onGetServiceCompletedDelegate, userState);
         }
@@ -308,9 +306,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetBusyTimeReportCompleted(object state) {
-            if ((this.GetBusyTimeReportCompleted != null)) {
+            if ((this.bb != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetBusyTimeReportCompleted(this, new GetBusyTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bb(this, new GetBusyTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -328,7 +326,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetBusyTimeReportCompletedDelegate == null)) {
                 this.onGetBusyTimeReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBusyTimeReportCompleted);
             }
-            base.InvokeAsync(this.onBeginGetBusyTimeReportDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetBusyTimeReportDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         nCountTimeType,
@@ -385,9 +383,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetIdleTimeReportCompleted(object state) {
-            if ((this.GetIdleTimeReportCompleted != null)) {
+            if ((this.bc != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIdleTimeReportCompleted(this, new GetIdleTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bc(this, new GetIdleTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -405,7 +403,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIdleTimeReportCompletedDelegate == null)) {
                 this.onGetIdleTimeReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIdleTimeReportCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIdleTimeReportDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIdleTimeReportDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         nCountTimeType,
@@ -450,9 +448,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetDataCompleted(object state) {
-            if ((this.GetDataCompleted != null)) {
+            if ((this.bd != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bd(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -470,7 +468,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetDataCompletedDelegate == null)) {
                 this.onGetDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataCompleted);
             }
-            base.InvokeAsync(this.onBeginGetDataDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetDataDelegate, new object[] {
                         value}, this.onEndGetDataDelegate, this.onGetDataCompletedDelegate, userState);
         }
 
@@ -509,9 +507,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetDataUsingDataContractCompleted(object state) {
-            if ((this.GetDataUsingDataContractCompleted != null)) {
+            if ((this.be != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDataUsingDataContractCompleted(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.be(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

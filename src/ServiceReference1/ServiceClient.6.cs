@@ -24,7 +24,7 @@ namespace Statistic.ServiceReference1 {
             // results to the completed callback. The callback is posted to the synchronization
             // context that was current when this call was made, so on the Silverlight UI thread,
             // handlers can touch controls directly.
-            base.InvokeAsync(this.onBeginGetDataUsingDataContractDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetDataUsingDataContractDelegate, new object[] {
                         composite}, this.onEndGetDataUsingDataContractDelegate, this.onGetDataUsingDataContractCompletedDelegate, userState);
         }
         
@@ -95,11 +95,11 @@ namespace Statistic.ServiceReference1 {
         /// InvokeAsyncCompletedEventArgs that ClientBase passes to this callback.
         /// </summary>
         private void OnGetRealtimeTelephoneTrafficCompleted(object state) {
-            if ((this.GetRealtimeTelephoneTrafficCompleted != null)) {
+            if ((this.bf != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied into the operation's own
                 // event-args type, so subscribers get a typed result.
-                this.GetRealtimeTelephoneTrafficCompleted(this, new GetRealtimeTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bf(this, new GetRealtimeTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -127,7 +127,7 @@ namespace Statistic.ServiceReference1 {
             }
             // The element order here, id then password, is the contract that
             // OnBeginGetRealtimeTelephoneTraffic reads by index.
-            base.InvokeAsync(this.onBeginGetRealtimeTelephoneTrafficDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetRealtimeTelephoneTrafficDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetRealtimeTelephoneTrafficDelegate, this.onGetRealtimeTelephoneTrafficCompletedDelegate, userState);
         }
@@ -198,9 +198,9 @@ namespace Statistic.ServiceReference1 {
         /// Raised only when someone has subscribed. Otherwise the string result is discarded.
         /// </summary>
         private void OnGetRealtimeTelephoneTraffic2Completed(object state) {
-            if ((this.GetRealtimeTelephoneTraffic2Completed != null)) {
+            if ((this.bg != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRealtimeTelephoneTraffic2Completed(this, new GetRealtimeTelephoneTraffic2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bg(this, new GetRealtimeTelephoneTraffic2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,7 +227,7 @@ namespace Statistic.ServiceReference1 {
             }
             // Element order must match OnBeginGetRealtimeTelephoneTraffic2: id, password,
             // _dateTime, nGetCount.
-            base.InvokeAsync(this.onBeginGetRealtimeTelephoneTraffic2Delegate, new object[] {
+            this.InvokeAsync(this.onBeginGetRealtimeTelephoneTraffic2Delegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dateTime,
@@ -298,9 +298,9 @@ namespace Statistic.ServiceReference1 {
         /// Skipped entirely when the event has no subscribers.
         /// </summary>
         private void OnGetRealtimeTelephoneTraffic3Completed(object state) {
-            if ((this.GetRealtimeTelephoneTraffic3Completed != null)) {
+            if ((this.bh != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRealtimeTelephoneTraffic3Completed(this, new GetRealtimeTelephoneTraffic3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bh(this, new GetRealtimeTelephoneTraffic3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -323,7 +323,7 @@ namespace Statistic.ServiceReference1 {
             }
             // Order here is the contract read by index in OnBeginGetRealtimeTelephoneTraffic3: id,
             // password, start, end, count.
-            base.InvokeAsync(this.onBeginGetRealtimeTelephoneTraffic3Delegate, new object[] {
+            this.InvokeAsync(this.onBeginGetRealtimeTelephoneTraffic3Delegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dateStart,
@@ -387,9 +387,9 @@ namespace Statistic.ServiceReference1 {
         /// reply is lost.
         /// </summary>
         private void OnGetQueueWaitNumCompleted(object state) {
-            if ((this.GetQueueWaitNumCompleted != null)) {
+            if ((this.bi != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueueWaitNumCompleted(this, new GetQueueWaitNumCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bi(this, new GetQueueWaitNumCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -415,7 +415,7 @@ namespace Statistic.ServiceReference1 {
                 this.onGetQueueWaitNumCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQueueWaitNumCompleted);
             }
             // Id then password, as OnBeginGetQueueWaitNum reads them.
-            base.InvokeAsync(this.onBeginGetQueueWaitNumDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetQueueWaitNumDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetQueueWaitNumDelegate, this.onGetQueueWaitNumCompletedDelegate, userState);
         }
@@ -475,9 +475,9 @@ namespace Statistic.ServiceReference1 {
         /// Raised only with a subscriber attached.
         /// </summary>
         private void OnGetQueueWaitNum2Completed(object state) {
-            if ((this.GetQueueWaitNum2Completed != null)) {
+            if ((this.bj != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueueWaitNum2Completed(this, new GetQueueWaitNum2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bj(this, new GetQueueWaitNum2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -502,7 +502,7 @@ namespace Statistic.ServiceReference1 {
                 this.onGetQueueWaitNum2CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQueueWaitNum2Completed);
             }
             // Id then password, read back by index in OnBeginGetQueueWaitNum2.
-            base.InvokeAsync(this.onBeginGetQueueWaitNum2Delegate, new object[] {
+            this.InvokeAsync(this.onBeginGetQueueWaitNum2Delegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetQueueWaitNum2Delegate, this.onGetQueueWaitNum2CompletedDelegate, userState);
         }
@@ -564,9 +564,9 @@ namespace Statistic.ServiceReference1 {
         /// dropped.
         /// </summary>
         private void OnGetRelatimeAgentInfoCompleted(object state) {
-            if ((this.GetRelatimeAgentInfoCompleted != null)) {
+            if ((this.bk != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRelatimeAgentInfoCompleted(this, new GetRelatimeAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bk(this, new GetRelatimeAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -592,7 +592,7 @@ namespace Statistic.ServiceReference1 {
                 this.onGetRelatimeAgentInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRelatimeAgentInfoCompleted);
             }
             // Id then password, as OnBeginGetRelatimeAgentInfo expects.
-            base.InvokeAsync(this.onBeginGetRelatimeAgentInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetRelatimeAgentInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetRelatimeAgentInfoDelegate, this.onGetRelatimeAgentInfoCompletedDelegate, userState);
         }
@@ -653,9 +653,9 @@ namespace Statistic.ServiceReference1 {
         /// exception.
         /// </summary>
         private void OnGetTodayTelephoneTrafficCompleted(object state) {
-            if ((this.GetTodayTelephoneTrafficCompleted != null)) {
+            if ((this.bl != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTodayTelephoneTrafficCompleted(this, new GetTodayTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bl(this, new GetTodayTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -680,7 +680,7 @@ namespace Statistic.ServiceReference1 {
                 this.onGetTodayTelephoneTrafficCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTodayTelephoneTrafficCompleted);
             }
             // Id then password, read back by index in OnBeginGetTodayTelephoneTraffic.
-            base.InvokeAsync(this.onBeginGetTodayTelephoneTrafficDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetTodayTelephoneTrafficDelegate, new object[] {
                         strCallcenterID,
                         strPassword}, this.onEndGetTodayTelephoneTrafficDelegate, this.onGetTodayTelephoneTrafficCompletedDelegate, userState);
         }

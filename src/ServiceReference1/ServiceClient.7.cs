@@ -76,12 +76,12 @@ namespace Statistic.ServiceReference1 {
         private void OnGetQueueWaitLen_HourCompleted(object state) {
             // If nobody subscribed, the result and any error are dropped without notice. Attach
             // the handler before calling the Async method, or the outcome of that call is lost.
-            if ((this.GetQueueWaitLen_HourCompleted != null)) {
+            if ((this.bm != null)) {
                 // The state passed in by InvokeAsync is always this type, so the cast holds. It
                 // carries the results, the error, the cancel flag and the caller's userState
                 // together.
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueueWaitLen_HourCompleted(this, new GetQueueWaitLen_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bm(this, new GetQueueWaitLen_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -113,7 +113,7 @@ namespace Statistic.ServiceReference1 {
             }
             // The argument order in this array is the contract with OnBeginGetQueueWaitLen_Hour,
             // which reads it back by index.
-            base.InvokeAsync(this.onBeginGetQueueWaitLen_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetQueueWaitLen_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -176,9 +176,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetQueueWaitLen_DayCompleted(object state) {
-            if ((this.GetQueueWaitLen_DayCompleted != null)) {
+            if ((this.bn != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueueWaitLen_DayCompleted(this, new GetQueueWaitLen_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bn(this, new GetQueueWaitLen_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -200,7 +200,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetQueueWaitLen_DayCompletedDelegate == null)) {
                 this.onGetQueueWaitLen_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQueueWaitLen_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetQueueWaitLen_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetQueueWaitLen_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -262,9 +262,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetQueueWaitLen_MonthCompleted(object state) {
-            if ((this.GetQueueWaitLen_MonthCompleted != null)) {
+            if ((this.bo != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetQueueWaitLen_MonthCompleted(this, new GetQueueWaitLen_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bo(this, new GetQueueWaitLen_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -286,7 +286,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetQueueWaitLen_MonthCompletedDelegate == null)) {
                 this.onGetQueueWaitLen_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQueueWaitLen_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetQueueWaitLen_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetQueueWaitLen_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -346,9 +346,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_HourCompleted(object state) {
-            if ((this.GetIvrCallTelephoneTraffic_HourCompleted != null)) {
+            if ((this.bp != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIvrCallTelephoneTraffic_HourCompleted(this, new GetIvrCallTelephoneTraffic_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bp(this, new GetIvrCallTelephoneTraffic_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,7 +370,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIvrCallTelephoneTraffic_HourCompletedDelegate == null)) {
                 this.onGetIvrCallTelephoneTraffic_HourCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIvrCallTelephoneTraffic_HourCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -427,9 +427,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_DayCompleted(object state) {
-            if ((this.GetIvrCallTelephoneTraffic_DayCompleted != null)) {
+            if ((this.bq != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIvrCallTelephoneTraffic_DayCompleted(this, new GetIvrCallTelephoneTraffic_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bq(this, new GetIvrCallTelephoneTraffic_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,7 +451,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIvrCallTelephoneTraffic_DayCompletedDelegate == null)) {
                 this.onGetIvrCallTelephoneTraffic_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIvrCallTelephoneTraffic_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -510,9 +510,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_MonthCompleted(object state) {
-            if ((this.GetIvrCallTelephoneTraffic_MonthCompleted != null)) {
+            if ((this.br != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIvrCallTelephoneTraffic_MonthCompleted(this, new GetIvrCallTelephoneTraffic_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.br(this, new GetIvrCallTelephoneTraffic_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -534,7 +534,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIvrCallTelephoneTraffic_MonthCompletedDelegate == null)) {
                 this.onGetIvrCallTelephoneTraffic_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIvrCallTelephoneTraffic_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIvrCallTelephoneTraffic_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,

@@ -1,6 +1,4 @@
 namespace Statistic.ServiceReference1 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>, Statistic.ServiceReference1.IService {
         
         private System.IAsyncResult OnBeginGetTrunkingCallInfo_Hour(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -18,9 +16,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_HourCompleted(object state) {
-            if ((this.GetTrunkingCallInfo_HourCompleted != null)) {
+            if ((this.bs != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTrunkingCallInfo_HourCompleted(this, new GetTrunkingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bs(this, new GetTrunkingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -38,7 +36,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetTrunkingCallInfo_HourCompletedDelegate == null)) {
                 this.onGetTrunkingCallInfo_HourCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTrunkingCallInfo_HourCompleted);
             }
-            base.InvokeAsync(this.onBeginGetTrunkingCallInfo_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetTrunkingCallInfo_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -86,9 +84,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_DayCompleted(object state) {
-            if ((this.GetTrunkingCallInfo_DayCompleted != null)) {
+            if ((this.bt != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTrunkingCallInfo_DayCompleted(this, new GetTrunkingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bt(this, new GetTrunkingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,7 +104,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetTrunkingCallInfo_DayCompletedDelegate == null)) {
                 this.onGetTrunkingCallInfo_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTrunkingCallInfo_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetTrunkingCallInfo_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetTrunkingCallInfo_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -153,9 +151,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_MonthCompleted(object state) {
-            if ((this.GetTrunkingCallInfo_MonthCompleted != null)) {
+            if ((this.bu != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTrunkingCallInfo_MonthCompleted(this, new GetTrunkingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bu(this, new GetTrunkingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -173,7 +171,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetTrunkingCallInfo_MonthCompletedDelegate == null)) {
                 this.onGetTrunkingCallInfo_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTrunkingCallInfo_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetTrunkingCallInfo_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetTrunkingCallInfo_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -222,9 +220,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_HourCompleted(object state) {
-            if ((this.GetAgentCallInfo_HourCompleted != null)) {
+            if ((this.bv != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentCallInfo_HourCompleted(this, new GetAgentCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bv(this, new GetAgentCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -242,7 +240,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallInfo_HourCompletedDelegate == null)) {
                 this.onGetAgentCallInfo_HourCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallInfo_HourCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallInfo_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallInfo_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -292,9 +290,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_DayCompleted(object state) {
-            if ((this.GetAgentCallInfo_DayCompleted != null)) {
+            if ((this.bw != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentCallInfo_DayCompleted(this, new GetAgentCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bw(this, new GetAgentCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,7 +310,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallInfo_DayCompletedDelegate == null)) {
                 this.onGetAgentCallInfo_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallInfo_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallInfo_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallInfo_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -362,9 +360,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_MonthCompleted(object state) {
-            if ((this.GetAgentCallInfo_MonthCompleted != null)) {
+            if ((this.bx != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentCallInfo_MonthCompleted(this, new GetAgentCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bx(this, new GetAgentCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -382,7 +380,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentCallInfo_MonthCompletedDelegate == null)) {
                 this.onGetAgentCallInfo_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentCallInfo_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentCallInfo_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentCallInfo_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -432,9 +430,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_HourCompleted(object state) {
-            if ((this.GetIncomingCallInfo_HourCompleted != null)) {
+            if ((this.bz != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIncomingCallInfo_HourCompleted(this, new GetIncomingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bz(this, new GetIncomingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

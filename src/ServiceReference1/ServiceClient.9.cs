@@ -2,8 +2,6 @@ namespace Statistic.ServiceReference1 {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public void GetIncomingCallInfo_HourAsync(string strCallcenterID, string strPassword, System.DateTime _dTimeStart, System.DateTime _dTimeEnd, string strIncomingNo, object userState) {
@@ -16,7 +14,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIncomingCallInfo_HourCompletedDelegate == null)) {
                 this.onGetIncomingCallInfo_HourCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIncomingCallInfo_HourCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIncomingCallInfo_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIncomingCallInfo_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -67,9 +65,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_DayCompleted(object state) {
-            if ((this.GetIncomingCallInfo_DayCompleted != null)) {
+            if ((this.ca != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIncomingCallInfo_DayCompleted(this, new GetIncomingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ca(this, new GetIncomingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -87,7 +85,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIncomingCallInfo_DayCompletedDelegate == null)) {
                 this.onGetIncomingCallInfo_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIncomingCallInfo_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIncomingCallInfo_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIncomingCallInfo_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -138,9 +136,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_MonthCompleted(object state) {
-            if ((this.GetIncomingCallInfo_MonthCompleted != null)) {
+            if ((this.cb != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetIncomingCallInfo_MonthCompleted(this, new GetIncomingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cb(this, new GetIncomingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -158,7 +156,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetIncomingCallInfo_MonthCompletedDelegate == null)) {
                 this.onGetIncomingCallInfo_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIncomingCallInfo_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetIncomingCallInfo_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetIncomingCallInfo_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -207,9 +205,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_HourCompleted(object state) {
-            if ((this.GetServiceQuality_HourCompleted != null)) {
+            if ((this.cc != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServiceQuality_HourCompleted(this, new GetServiceQuality_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cc(this, new GetServiceQuality_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,7 +225,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetServiceQuality_HourCompletedDelegate == null)) {
                 this.onGetServiceQuality_HourCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServiceQuality_HourCompleted);
             }
-            base.InvokeAsync(this.onBeginGetServiceQuality_HourDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetServiceQuality_HourDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -275,9 +273,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_DayCompleted(object state) {
-            if ((this.GetServiceQuality_DayCompleted != null)) {
+            if ((this.cd != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServiceQuality_DayCompleted(this, new GetServiceQuality_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cd(this, new GetServiceQuality_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -295,7 +293,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetServiceQuality_DayCompletedDelegate == null)) {
                 this.onGetServiceQuality_DayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServiceQuality_DayCompleted);
             }
-            base.InvokeAsync(this.onBeginGetServiceQuality_DayDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetServiceQuality_DayDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -343,9 +341,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_MonthCompleted(object state) {
-            if ((this.GetServiceQuality_MonthCompleted != null)) {
+            if ((this.ce != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServiceQuality_MonthCompleted(this, new GetServiceQuality_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ce(this, new GetServiceQuality_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -363,7 +361,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetServiceQuality_MonthCompletedDelegate == null)) {
                 this.onGetServiceQuality_MonthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServiceQuality_MonthCompleted);
             }
-            base.InvokeAsync(this.onBeginGetServiceQuality_MonthDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetServiceQuality_MonthDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         _dTimeStart,
@@ -411,9 +409,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentInfoCompleted(object state) {
-            if ((this.GetAgentInfoCompleted != null)) {
+            if ((this.cf != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAgentInfoCompleted(this, new GetAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cf(this, new GetAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -431,7 +429,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onGetAgentInfoCompletedDelegate == null)) {
                 this.onGetAgentInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAgentInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginGetAgentInfoDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetAgentInfoDelegate, new object[] {
                         strCallcenterID,
                         strPassword,
                         strAgentGroupNo,
@@ -448,9 +446,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.OpenCompleted != null)) {
+            if ((this.cg != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,7 +466,7 @@ namespace Statistic.ServiceReference1 {
             if ((this.onOpenCompletedDelegate == null)) {
                 this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
             }
-            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
         }
         
         private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -481,9 +479,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.CloseCompleted != null)) {
+            if ((this.ch != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

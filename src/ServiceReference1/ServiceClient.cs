@@ -288,6 +288,22 @@ namespace Statistic.ServiceReference1 {
                 base(binding, remoteAddress) {
         }
         
+        /// <summary>
+        /// Posts each completion through the SynchronizationContext the call was made on, as the
+        /// Silverlight ClientBase this proxy was generated for does; Mono's ClientBase.InvokeAsync
+        /// calls it back on the WCF thread instead.
+        /// </summary>
+        protected new void InvokeAsync(BeginOperationDelegate beginOperationDelegate, object[] inValues, EndOperationDelegate endOperationDelegate, System.Threading.SendOrPostCallback operationCompletedCallback, object userState) {
+            System.ComponentModel.AsyncOperation operation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
+            try {
+                base.InvokeAsync(beginOperationDelegate, inValues, endOperationDelegate, state => operation.PostOperationCompleted(operationCompletedCallback, state), userState);
+            }
+            catch {
+                operation.OperationCompleted();
+                throw;
+            }
+        }
+        
         public System.Net.CookieContainer CookieContainer {
             get {
                 System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
