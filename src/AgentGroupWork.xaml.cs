@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 using System.Windows.Data;
 using System.Windows.Controls.DataVisualization.Charting;
 
@@ -39,16 +38,12 @@ namespace Statistic
         {
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Visible;
-            var query = new GetAgentGroupWorkInfoRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             // The handler is attached per click on the shared static client and detached in the
             // callback. Clicking twice before a reply attaches it twice, so one reply can run it
             // more than once.
             DataInit.ServiceClient.GetAgentGroupWorkInfoCompleted += new EventHandler<GetAgentGroupWorkInfoCompletedEventArgs>(ServiceClient_GetAgentGroupWorkInfoCompleted);
-            DataInit.ServiceClient.GetAgentGroupWorkInfoAsync(query);
+            DataInit.ServiceClient.GetAgentGroupWorkInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentGroupWorkInfoCompleted(object sender, GetAgentGroupWorkInfoCompletedEventArgs e)

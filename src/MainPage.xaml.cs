@@ -37,8 +37,8 @@ namespace Statistic
         ServiceReference1.ServiceClient _service = new ServiceReference1.ServiceClient();
         private bool CanAddEvent = false;
         private bool QueueFlag = false;
-        static string cc_id;
-        static string cc_pwd;
+        internal static string cc_id;
+        internal static string cc_pwd;
         #endregion
         public MainPage(string _id,string _pwd)
         {

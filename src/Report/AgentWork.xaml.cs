@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 using System.Windows.Data;
 using System.Windows.Controls.DataVisualization.Charting;
 
@@ -34,13 +33,9 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Visible;
-            var query = new GetAgentWorkInfoRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             DataInit.ServiceClient.GetAgentWorkInfoCompleted += new EventHandler<GetAgentWorkInfoCompletedEventArgs>(ServiceClient_GetAgentWorkInfoCompleted);
-            DataInit.ServiceClient.GetAgentWorkInfoAsync(query);
+            DataInit.ServiceClient.GetAgentWorkInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentWorkInfoCompleted(object sender, GetAgentWorkInfoCompletedEventArgs e)

@@ -6,7 +6,6 @@ using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using System.Windows.Data;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -27,15 +26,11 @@ namespace Statistic.Report
         private void btnQuery_Click(object sender, RoutedEventArgs e)
         {
             ShowStatusControl.Show(this);
-            var query = new GetBusyTimeReportRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             // Attached per click and removed in the callback. A second click before the reply adds
             // a second subscription.
             DataInit.ServiceClient.GetBusyTimeReportCompleted += new EventHandler<GetBusyTimeReportCompletedEventArgs>(ServiceClient_GetBusyTimeReportCompleted);
-            DataInit.ServiceClient.GetBusyTimeReportAsync(query);
+            DataInit.ServiceClient.GetBusyTimeReportAsync(MainPage.cc_id, MainPage.cc_pwd, 0, 0, comboBoxList.SelectedItem.ToString(), timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetBusyTimeReportCompleted(object sender, GetBusyTimeReportCompletedEventArgs e)

@@ -6,7 +6,6 @@ using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using System.Windows.Data;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -27,15 +26,11 @@ namespace Statistic.Report
         private void btnQuery_Click(object sender, RoutedEventArgs e)
         {
             ShowStatusControl.Show(this);
-            var query = new GetIdleTimeReportRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             // Attached on each click to the shared static client and removed in the callback.
             // Overlapping clicks deliver duplicate callbacks.
             DataInit.ServiceClient.GetIdleTimeReportCompleted += new EventHandler<GetIdleTimeReportCompletedEventArgs>(ServiceClient_GetIdleTimeReportCompleted);
-            DataInit.ServiceClient.GetIdleTimeReportAsync(query);
+            DataInit.ServiceClient.GetIdleTimeReportAsync(MainPage.cc_id, MainPage.cc_pwd, 0, 0, comboBoxList.SelectedItem.ToString(), timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetIdleTimeReportCompleted(object sender, GetIdleTimeReportCompletedEventArgs e)

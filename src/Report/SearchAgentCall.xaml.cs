@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -25,15 +24,10 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            var query = new GetAgentCallSimpleInfoRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
-
             // Attached per click to the shared client and removed in the callback. Overlapping
             // clicks attach the handler more than once.
             DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted += new EventHandler<GetAgentCallSimpleInfoCompletedEventArgs>(ServiceClient_GetAgentCallSimpleInfoCompleted);
-            DataInit.ServiceClient.GetAgentCallSimpleInfoAsync(query);
+            DataInit.ServiceClient.GetAgentCallSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentCallSimpleInfoCompleted(object sender, GetAgentCallSimpleInfoCompletedEventArgs e)

@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -25,15 +24,11 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
 
             // The selected group and time range filter the request for successful agent calls.
-            var query = new GetAgentCallSucInfoRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             // Attached per click to the shared client and removed in the callback. Overlapping
             // clicks attach it more than once.
             DataInit.ServiceClient.GetAgentCallSucInfoCompleted += new EventHandler<GetAgentCallSucInfoCompletedEventArgs>(ServiceClient_GetAgentCallSucInfoCompleted);
-            DataInit.ServiceClient.GetAgentCallSucInfoAsync(query);
+            DataInit.ServiceClient.GetAgentCallSucInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
         void ServiceClient_GetAgentCallSucInfoCompleted(object sender, GetAgentCallSucInfoCompletedEventArgs e)
         {

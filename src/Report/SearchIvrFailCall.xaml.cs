@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -25,15 +24,9 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Collapsed;
-            // Sends the chosen service name in the agentGroupName field of the 15-second rate
-            // request.
-            var query = new Get15SecondConnectRateRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
-
+            // Sends the chosen service name as the service of the 15-second rate request.
             DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
-            DataInit.ServiceClient.Get15SecondConnectRateAsync(query);
+            DataInit.ServiceClient.Get15SecondConnectRateAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_Get15SecondConnectRateCompleted(object sender, Get15SecondConnectRateCompletedEventArgs e)

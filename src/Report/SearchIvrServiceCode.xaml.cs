@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Statistic.ServiceReference1;
 using Statistic.Helper;
-using Statistic.Command;
 
 namespace Statistic.Report
 {
@@ -28,15 +27,10 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Collapsed;
 
-            var query = new GetServiceSimpleInfoRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
-
             // Attached per click to the shared client and removed in the callback. Overlapping
             // clicks attach it more than once.
             DataInit.ServiceClient.GetServiceSimpleInfoCompleted += new EventHandler<GetServiceSimpleInfoCompletedEventArgs>(ServiceClient_GetServiceSimpleInfoCompleted);
-            DataInit.ServiceClient.GetServiceSimpleInfoAsync(query);
+            DataInit.ServiceClient.GetServiceSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetServiceSimpleInfoCompleted(object sender, GetServiceSimpleInfoCompletedEventArgs e)

@@ -24,20 +24,16 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
 
             // Always queries the day-level service quality, whatever the chosen time range.
-            var query = new GetServiceQuality_DayRequest();
-            query.agentGroupName = comboBoxList.SelectedItem.ToString();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
 
             DataInit.ServiceClient.GetServiceQuality_DayCompleted += new EventHandler<GetServiceQuality_DayCompletedEventArgs>(ServiceClient_GetServiceQuality_DayCompleted);
-            DataInit.ServiceClient.GetServiceQuality_DayAsync(query);
+            DataInit.ServiceClient.GetServiceQuality_DayAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetServiceQuality_DayCompleted(object sender, GetServiceQuality_DayCompletedEventArgs e)
         {
             DataInit.ServiceClient.GetServiceQuality_DayCompleted -= this.ServiceClient_GetServiceQuality_DayCompleted;
             // e.Result throws on a failed call, which leaves the busy indicator showing.
-            grideView.DataContext = e.Result.response;
+            grideView.DataContext = e.Result.RES_ServiceQualityList;
             ShowStatusControl.Hide(this);
         }
 

@@ -21,12 +21,8 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            var query = new GetTodayTelephoneTrafficRequest();
-            query.startTime = timePicker.StartTime;
-            query.endTime = timePicker.EndTime;
-
             DataInit.ServiceClient.GetTodayTelephoneTrafficCompleted += new EventHandler<GetTodayTelephoneTrafficCompletedEventArgs>(ServiceClient_GetTodayTelephoneTrafficCompleted);
-            DataInit.ServiceClient.GetTodayTelephoneTrafficAsync(query);
+            DataInit.ServiceClient.GetTodayTelephoneTrafficAsync(MainPage.cc_id, MainPage.cc_pwd);
         }
 
         void ServiceClient_GetTodayTelephoneTrafficCompleted(object sender, GetTodayTelephoneTrafficCompletedEventArgs e)

@@ -19,11 +19,9 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            // The request is sent with no fields set, so it carries no group or time filter.
-            var query = new GetCallcenterSimpleInfoRequest();
-
+            // The request carries no group, and its range is all time, so no time filter.
             DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted += new EventHandler<GetCallcenterSimpleInfoCompletedEventArgs>(ServiceClient_GetCallcenterSimpleInfoCompleted);
-            DataInit.ServiceClient.GetCallcenterSimpleInfoAsync(query);
+            DataInit.ServiceClient.GetCallcenterSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, DateTime.MinValue, DateTime.MaxValue);
         }
 
         void ServiceClient_GetCallcenterSimpleInfoCompleted(object sender, GetCallcenterSimpleInfoCompletedEventArgs e)

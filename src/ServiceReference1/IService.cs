@@ -812,6 +812,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgentWorkInfoResponseGetAgentWorkInfoResult")]
     public partial class GetAgentWorkInfoResponseGetAgentWorkInfoResult {
+        
+        private RES_AgentWorkInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_AgentWorkInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_AgentWorkInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -870,6 +885,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgentGroupWorkInfoResponseGetAgentGroupWorkInfoResult")]
     public partial class GetAgentGroupWorkInfoResponseGetAgentGroupWorkInfoResult {
+        
+        private RES_AgentGroupWorkInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_AgentGroupWorkInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_AgentGroupWorkInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -982,6 +1012,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgentCallSucInfoResponseGetAgentCallSucInfoResult")]
     public partial class GetAgentCallSucInfoResponseGetAgentCallSucInfoResult {
+        
+        private RES_AgentWorkInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_AgentWorkInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_AgentWorkInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1098,6 +1143,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAgentCallSimpleInfoResponseGetAgentCallSimpleInfoResult")]
     public partial class GetAgentCallSimpleInfoResponseGetAgentCallSimpleInfoResult {
+        
+        private RES_AgentWorkInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_AgentWorkInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_AgentWorkInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1156,6 +1216,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetServiceSimpleInfoResponseGetServiceSimpleInfoResult")]
     public partial class GetServiceSimpleInfoResponseGetServiceSimpleInfoResult {
+        
+        private RES_ServiceSimpleInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_ServiceSimpleInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_ServiceSimpleInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1268,6 +1343,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetCallcenterSimpleInfoResponseGetCallcenterSimpleInfoResult")]
     public partial class GetCallcenterSimpleInfoResponseGetCallcenterSimpleInfoResult {
+        
+        private RES_AgentGroupWorkInfo[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_AgentGroupWorkInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_AgentGroupWorkInfo[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1326,6 +1416,20 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Get15SecondConnectRateResponseGet15SecondConnectRateResult")]
     public partial class Get15SecondConnectRateResponseGet15SecondConnectRateResult {
+        
+        private RES_15SecondConnectRate responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_15SecondConnectRate response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1484,6 +1588,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBusyTimeReportResponseGetBusyTimeReportResult")]
     public partial class GetBusyTimeReportResponseGetBusyTimeReportResult {
+        
+        private RES_TimeReport[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_TimeReport", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_TimeReport[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1550,6 +1669,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetIdleTimeReportResponseGetIdleTimeReportResult")]
     public partial class GetIdleTimeReportResponseGetIdleTimeReportResult {
+        
+        private RES_TimeReport[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_TimeReport", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_TimeReport[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1936,6 +2070,21 @@ namespace Statistic.ServiceReference1 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetTodayTelephoneTrafficResponseGetTodayTelephoneTrafficResult")]
     public partial class GetTodayTelephoneTrafficResponseGetTodayTelephoneTrafficResult {
+        
+        private RES_TodayTelephoneTraffic[] responseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RES_TodayTelephoneTraffic", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RES_TodayTelephoneTraffic[] response {
+            get {
+                return this.responseField;
+            }
+            set {
+                this.responseField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -497,6 +497,376 @@ namespace Statistic.ServiceReference1 {
         }
     }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_AgentWorkInfo")]
+    public partial class RES_AgentWorkInfo : object {
+        
+        private string strAgentNoField;
+        
+        private string strAgentGroupNoField;
+        
+        private int nCallCountField;
+        
+        private int nAnswerCountField;
+        
+        private int nTalkTimeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string strAgentNo {
+            get {
+                return this.strAgentNoField;
+            }
+            set {
+                this.strAgentNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string strAgentGroupNo {
+            get {
+                return this.strAgentGroupNoField;
+            }
+            set {
+                this.strAgentGroupNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nCallCount {
+            get {
+                return this.nCallCountField;
+            }
+            set {
+                this.nCallCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nAnswerCount {
+            get {
+                return this.nAnswerCountField;
+            }
+            set {
+                this.nAnswerCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nTalkTime {
+            get {
+                return this.nTalkTimeField;
+            }
+            set {
+                this.nTalkTimeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_AgentGroupWorkInfo")]
+    public partial class RES_AgentGroupWorkInfo : object {
+        
+        private string strAgentGroupNoField;
+        
+        private int nCallCountField;
+        
+        private int nAnswerCountField;
+        
+        private int nTalkTimeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string strAgentGroupNo {
+            get {
+                return this.strAgentGroupNoField;
+            }
+            set {
+                this.strAgentGroupNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nCallCount {
+            get {
+                return this.nCallCountField;
+            }
+            set {
+                this.nCallCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nAnswerCount {
+            get {
+                return this.nAnswerCountField;
+            }
+            set {
+                this.nAnswerCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nTalkTime {
+            get {
+                return this.nTalkTimeField;
+            }
+            set {
+                this.nTalkTimeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_ServiceSimpleInfo")]
+    public partial class RES_ServiceSimpleInfo : object {
+        
+        private string strServiceNoField;
+        
+        private int nCallCountField;
+        
+        private int nAnswerCountField;
+        
+        private int nTalkTimeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string strServiceNo {
+            get {
+                return this.strServiceNoField;
+            }
+            set {
+                this.strServiceNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nCallCount {
+            get {
+                return this.nCallCountField;
+            }
+            set {
+                this.nCallCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nAnswerCount {
+            get {
+                return this.nAnswerCountField;
+            }
+            set {
+                this.nAnswerCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nTalkTime {
+            get {
+                return this.nTalkTimeField;
+            }
+            set {
+                this.nTalkTimeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_TimeReport")]
+    public partial class RES_TimeReport : object {
+        
+        private DateTime dTimeStartField;
+        
+        private int nCallCountField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DateTime dTimeStart {
+            get {
+                return this.dTimeStartField;
+            }
+            set {
+                this.dTimeStartField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nCallCount {
+            get {
+                return this.nCallCountField;
+            }
+            set {
+                this.nCallCountField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_15SecondConnectRate")]
+    public partial class RES_15SecondConnectRate : object {
+        
+        private string connectRateField;
+        
+        private int noAnswerTerminateTimeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string connectRate {
+            get {
+                return this.connectRateField;
+            }
+            set {
+                this.connectRateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int noAnswerTerminateTime {
+            get {
+                return this.noAnswerTerminateTimeField;
+            }
+            set {
+                this.noAnswerTerminateTimeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://interface.callcenter.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RES_TodayTelephoneTraffic")]
+    public partial class RES_TodayTelephoneTraffic : object {
+        
+        private string nameField;
+        
+        private int totalAmountField;
+        
+        private string successfulRateField;
+        
+        private int rbHandelAmountField;
+        
+        private int subscribedAmountField;
+        
+        private int wbHandelAmountField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int totalAmount {
+            get {
+                return this.totalAmountField;
+            }
+            set {
+                this.totalAmountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string successfulRate {
+            get {
+                return this.successfulRateField;
+            }
+            set {
+                this.successfulRateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int rbHandelAmount {
+            get {
+                return this.rbHandelAmountField;
+            }
+            set {
+                this.rbHandelAmountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int subscribedAmount {
+            get {
+                return this.subscribedAmountField;
+            }
+            set {
+                this.subscribedAmountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int wbHandelAmount {
+            get {
+                return this.wbHandelAmountField;
+            }
+            set {
+                this.wbHandelAmountField = value;
+            }
+        }
+    }
+
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CompositeType", Namespace="http://schemas.datacontract.org/2004/07/Service")]

@@ -1,6 +1,9 @@
 // Silverlight stand-in: the application object, its start and the loading of views
 // (Application.LoadComponent on System.Xaml).
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Data;
+using System.Xml.Linq;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Markup;
@@ -61,7 +64,10 @@ namespace System.Windows
         /// Loads the view at "/Assembly;component/Path.xaml" (embedded by the XAML pass under
         /// Path.xaml) onto component: its elements, names and event handlers. The SDK's xmlns and the
         /// clr-namespace mappings of the SDK and Toolkit assemblies read as the presentation xmlns,
-        /// which holds all of this stand-in's types.
+        /// which holds all of this stand-in's types; a
+        /// clr-namespace mapping with no assembly names the component's. A {Binding Path}
+        /// on a named element binds that property to the element's DataContext (Mono's System.Xaml
+        /// gives a markup extension no target to bind).
         /// </summary>
         public static void LoadComponent(object component, Uri resourceLocator)
         {
@@ -76,8 +82,16 @@ namespace System.Windows
             }
             view = view.Replace(Presentation + "/sdk\"", Presentation + "\"");
             view = Regex.Replace(view, @"clr-namespace:[\w.]+;assembly=System\.Windows\.Controls[\w.]*", Presentation);
+            view = Regex.Replace(view, @"(clr-namespace:[\w.]+)""", "$1;assembly=" + assembly.GetName().Name + "\"");
+            var document = XDocument.Parse(view);
+            var bindings = new List<Tuple<string, string, Binding>>();
+            foreach (XAttribute bound in document.Descendants().Attributes().Where(a => a.Value.StartsWith("{Binding", StringComparison.Ordinal)).ToList())
+            {
+                bindings.Add(Tuple.Create((string)bound.Parent.Attribute(XName.Get("Name", Xaml)), bound.Name.LocalName, new Binding(bound.Value.Substring(8).Trim(' ', '}'))));
+                bound.Remove();
+            }
             var context = new XamlSchemaContext();
-            var reader = new XamlXmlReader(new StringReader(view), context, new XamlXmlReaderSettings { LocalAssembly = assembly });
+            var reader = new XamlXmlReader(document.CreateReader(), context, new XamlXmlReaderSettings { LocalAssembly = assembly });
             var writer = new XamlObjectWriter(context, new XamlObjectWriterSettings
             {
                 RootObjectInstance = component,
@@ -85,9 +99,15 @@ namespace System.Windows
                 RegisterNamesOnExternalNamescope = true,
             });
             XamlServices.Transform(reader, writer);
+            foreach (var binding in bindings)
+            {
+                var element = (FrameworkElement)((FrameworkElement)component).FindName(binding.Item1);
+                element.SetBinding(element.GetType().GetProperty(binding.Item2), binding.Item3);
+            }
         }
 
         const string Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
+        const string Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
     }
 
     public class Deployment

@@ -3,9 +3,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Markup;
-using System.Xaml;
 
 namespace System.Windows.Data
 {
@@ -26,27 +23,6 @@ namespace System.Windows.Data
         {
             if (string.IsNullOrEmpty(Path) || source == null) return source;
             return source.GetType().GetProperty(Path).GetValue(source, null);
-        }
-    }
-
-    /// <summary>{Binding} in a view: binds the property it is set on to the element's DataContext.</summary>
-    public class BindingExtension : MarkupExtension
-    {
-        public BindingExtension() { }
-
-        public BindingExtension(string path) { Path = path; }
-
-        public string Path { get; set; }
-
-        public override object ProvideValue(IServiceProvider serviceProvider)
-        {
-            var target = (IProvideValueTarget)serviceProvider.GetService(typeof(IProvideValueTarget));
-            var element = (FrameworkElement)target.TargetObject;
-            var member = target.TargetProperty as XamlMember;
-            var property = (PropertyInfo)(member != null ? member.UnderlyingMember : target.TargetProperty);
-            var binding = new Binding(Path);
-            element.SetBinding(property, binding);
-            return binding.Evaluate(element.DataContext);
         }
     }
 

@@ -294,32 +294,33 @@ namespace System.Windows.Controls
     public class DataPager : Control
     {
         int pageIndex;
+        int pageSize = 10;
         IEnumerable source;
 
-        public int PageSize { get; set; } = 10;
+        public int PageSize
+        {
+            get { return pageSize; }
+            set { pageSize = value; Page(); }
+        }
 
         public int PageIndex
         {
             get { return pageIndex; }
-            set
-            {
-                pageIndex = value;
-                var view = source as PagedCollectionView;
-                if (view != null) view.MoveToPage(value);
-            }
+            set { pageIndex = value; Page(); }
         }
 
         public IEnumerable Source
         {
             get { return source; }
-            set
-            {
-                source = value;
-                var view = source as PagedCollectionView;
-                if (view == null) return;
-                view.PageSize = PageSize;
-                view.MoveToPage(pageIndex);
-            }
+            set { source = value; Page(); }
+        }
+
+        void Page()
+        {
+            var view = source as PagedCollectionView;
+            if (view == null) return;
+            view.PageSize = pageSize;
+            view.MoveToPage(pageIndex);
         }
     }
 

@@ -3,6 +3,8 @@
 // that view declares in x:Class.
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Navigation;
 using System.Xml;
 
@@ -64,7 +66,14 @@ namespace System.Windows.Controls
                 className = reader.GetAttribute("Class", "http://schemas.microsoft.com/winfx/2006/xaml");
             }
             var old = Content as FrameworkElement;
-            Content = Activator.CreateInstance(assembly.GetType(className, true));
+            try
+            {
+                Content = Activator.CreateInstance(assembly.GetType(className, true));
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
             if (old != null) old.OnUnloaded();
             if (Navigated != null) Navigated(this, new NavigationEventArgs(source, Content, mode));
         }

@@ -163,7 +163,7 @@ namespace SilverlightHost
             if (element is Control && !((Control)element).IsEnabled) line.Append(" IsEnabled=False");
             if (element.GetType().Assembly != typeof(UIElement).Assembly)
                 foreach (PropertyInfo p in element.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-                    line.Append(" " + p.Name + "=" + p.GetValue(element, null));
+                    line.Append(" " + p.Name + "=" + Text(p.GetValue(element, null)));
             screen.AppendLine(line.ToString());
             var chart = element as Chart;
             if (chart != null)

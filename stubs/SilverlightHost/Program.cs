@@ -21,7 +21,17 @@ namespace SilverlightHost
             var host = (PluginHost)plugin.CreateInstanceAndUnwrap(typeof(PluginHost).Assembly.FullName, typeof(PluginHost).FullName);
             host.Start(args.Length > 0 ? args[0] : "");
             string line;
-            while ((line = Console.ReadLine()) != null && host.Execute(line)) { }
+            while ((line = Console.ReadLine()) != null)
+            {
+                try
+                {
+                    if (!host.Execute(line)) break;
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Error: " + ex.Message);
+                }
+            }
         }
     }
 }

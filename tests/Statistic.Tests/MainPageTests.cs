@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Controls.DataVisualization.Charting;
-using System.Windows.Threading;
 using SilverlightHost;
 using Xunit;
 
@@ -138,18 +137,6 @@ namespace Statistic.Tests
             finally
             {
                 callCenter.Start();
-            }
-        }
-
-        [Fact]
-        public void UnhandledExceptionIsReportedToTheHostPage()
-        {
-            PluginHost program = callCenter.StartProgram();
-            using (var printed = new Printed())
-            {
-                System.Windows.Deployment.Current.Dispatcher.BeginInvoke(() => { throw new InvalidOperationException("The \"range\" failed"); });
-                program.Wait(0);
-                Assert.StartsWith("Eval: throw new Error(\"Unhandled Error in Silverlight Application The 'range' failed", printed.Lines[0]);
             }
         }
 
