@@ -86,28 +86,22 @@ namespace CallCenterService
             return (int)calls.Where(c => c.Answer.HasValue).Sum(c => (c.End - c.Answer.Value).TotalSeconds);
         }
 
-        /// <summary>A row an agent: its calls, answered calls and talk time in seconds.</summary>
+        /// <summary>A row a key (agent, group or service): its calls, answered calls and talk time in seconds.</summary>
+        static T[] Rows<T>(IEnumerable<CallRecord> calls, Func<CallRecord, string> key, Func<IGrouping<string, CallRecord>, int, int, int, T> row)
+        {
+            return calls.GroupBy(key).OrderBy(g => g.Key).Select(g => row(g, g.Count(), g.Count(c => c.Answer.HasValue), TalkTime(g))).ToArray();
+        }
+
         static RES_AgentWorkInfo[] AgentRows(IEnumerable<CallRecord> calls)
         {
-            return calls.Where(c => c.Agent != "").GroupBy(c => c.Agent).OrderBy(g => g.Key).Select(g => new RES_AgentWorkInfo
-            {
-                strAgentNo = g.Key,
-                strAgentGroupNo = g.First().Group,
-                nCallCount = g.Count(),
-                nAnswerCount = g.Count(c => c.Answer.HasValue),
-                nTalkTime = TalkTime(g),
-            }).ToArray();
+            return Rows(calls.Where(c => c.Agent != ""), c => c.Agent, (g, n, answered, talk) => new RES_AgentWorkInfo
+                { strAgentNo = g.Key, strAgentGroupNo = g.First().Group, nCallCount = n, nAnswerCount = answered, nTalkTime = talk });
         }
 
         static RES_AgentGroupWorkInfo[] GroupRows(IEnumerable<CallRecord> calls)
         {
-            return calls.GroupBy(c => c.Group).OrderBy(g => g.Key).Select(g => new RES_AgentGroupWorkInfo
-            {
-                strAgentGroupNo = g.Key,
-                nCallCount = g.Count(),
-                nAnswerCount = g.Count(c => c.Answer.HasValue),
-                nTalkTime = TalkTime(g),
-            }).ToArray();
+            return Rows(calls, c => c.Group, (g, n, answered, talk) => new RES_AgentGroupWorkInfo
+                { strAgentGroupNo = g.Key, nCallCount = n, nAnswerCount = answered, nTalkTime = talk });
         }
 
         /// <summary>A row each hour of [start, end): the calls that started in it.</summary>
@@ -147,13 +141,8 @@ namespace CallCenterService
         public GetServiceSimpleInfoResponse GetServiceSimpleInfo(GetServiceSimpleInfoRequest request)
         {
             List<CallRecord> calls = Calls(request.strCallcenterID, request.strPassword, request._dTimeStart, request._dTimeEnd, request.strServiceNo);
-            RES_ServiceSimpleInfo[] rows = calls.GroupBy(c => c.Service).OrderBy(g => g.Key).Select(g => new RES_ServiceSimpleInfo
-            {
-                strServiceNo = g.Key,
-                nCallCount = g.Count(),
-                nAnswerCount = g.Count(c => c.Answer.HasValue),
-                nTalkTime = TalkTime(g),
-            }).ToArray();
+            RES_ServiceSimpleInfo[] rows = Rows(calls, c => c.Service, (g, n, answered, talk) => new RES_ServiceSimpleInfo
+                { strServiceNo = g.Key, nCallCount = n, nAnswerCount = answered, nTalkTime = talk });
             return new GetServiceSimpleInfoResponse(new GetServiceSimpleInfoResponseGetServiceSimpleInfoResult { response = rows });
         }
 

@@ -6,13 +6,11 @@ using System.Linq;
 
 namespace System.Windows.Data
 {
-    public enum BindingMode { OneWay, OneTime, TwoWay }
+    public enum BindingMode { OneWay }
 
     /// <summary>A value read from a path of the source (the source itself when the path is empty).</summary>
     public class Binding
     {
-        public Binding() { }
-
         public Binding(string path) { Path = path; }
 
         public string Path { get; set; }
@@ -36,8 +34,6 @@ namespace System.Windows.Data
         public int PageSize { get; set; }
 
         public int PageIndex { get; private set; }
-
-        public int TotalItemCount { get { return items.Count; } }
 
         public bool MoveToPage(int pageIndex)
         {

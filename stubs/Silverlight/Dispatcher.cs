@@ -46,7 +46,6 @@ namespace System.Windows.Threading
         internal void Run(double seconds)
         {
             SynchronizationContext.SetSynchronizationContext(Context);
-            System.ComponentModel.AsyncOperationManager.SynchronizationContext = Context;
             TimeSpan end = Clock + TimeSpan.FromSeconds(seconds);
             bool patient = true;
             while (true)

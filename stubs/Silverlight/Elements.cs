@@ -3,6 +3,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
@@ -184,8 +185,6 @@ namespace System.Windows.Controls
 
     public class ProgressBar : Control
     {
-        public double Minimum { get; set; }
-        public double Maximum { get; set; } = 100;
         public double Value { get; set; }
     }
 
@@ -222,7 +221,7 @@ namespace System.Windows.Controls
 
         internal IList<object> Choices
         {
-            get { return ItemsSource != null ? new List<object>(ItemsSource.ToObjects()) : (IList<object>)Items; }
+            get { return ItemsSource != null ? ItemsSource.Cast<object>().ToList() : (IList<object>)Items; }
         }
 
         public int SelectedIndex
@@ -285,8 +284,6 @@ namespace System.Windows.Controls
 
     public class DataGrid : Control
     {
-        public bool AutoGenerateColumns { get; set; } = true;
-
         public IEnumerable ItemsSource { get; set; }
     }
 
@@ -321,14 +318,6 @@ namespace System.Windows.Controls
             if (view == null) return;
             view.PageSize = pageSize;
             view.MoveToPage(pageIndex);
-        }
-    }
-
-    static class Enumerables
-    {
-        internal static IEnumerable<object> ToObjects(this IEnumerable items)
-        {
-            foreach (object item in items) yield return item;
         }
     }
 }

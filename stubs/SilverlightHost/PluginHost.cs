@@ -21,8 +21,6 @@ namespace SilverlightHost
         Application app;
         Dispatcher dispatcher;
 
-        public Application Application { get { return app; } }
-
         /// <summary>Creates the program's Application and raises Startup with "key=value,key=value" initParams.</summary>
         public void Start(string initParams)
         {
