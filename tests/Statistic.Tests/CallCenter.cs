@@ -31,7 +31,7 @@ namespace Statistic.Tests
         public CallCenter()
         {
             DateTime now = DateTime.Now;
-            if (now.Minute == 59 && now.Second > 30) Thread.Sleep(TimeSpan.FromSeconds(61 - now.Second));
+            if (now.Minute == 59) Thread.Sleep(TimeSpan.FromSeconds(61 - now.Second));
             now = DateTime.Now;
             Today = now.Date;
             HourStart = Today.AddHours(now.Hour);

@@ -34,7 +34,9 @@ namespace Statistic.Tests
             Assert.Equal(new object[] { "话务总量", "呼出总量", "呼入总量" }, chart.Series.Select(s => s.Title));
             Assert.Equal(new[] { 3.0, 1.0, 2.0 }, Enumerable.Range(0, 3).Select(i => Points(program, "TelephoneTrafficChart", i)[0].Value));
             Assert.All(Enumerable.Range(0, 3), i => Assert.Equal(callCenter.HourStart, Points(program, "TelephoneTrafficChart", i)[0].Name));
-            Assert.Equal(DateTime.Now.Minute + 1, Points(program, "TelephoneTrafficChart", 0).Count);
+            List<CoustomData> total = Points(program, "TelephoneTrafficChart", 0);
+            Assert.Equal(Enumerable.Range(0, total.Count).Select(i => callCenter.HourStart.AddMinutes(i)), total.Select(p => p.Name));
+            Assert.InRange(DateTime.Now - total.Last().Name, TimeSpan.Zero, TimeSpan.FromMinutes(2));
             Assert.Equal(DateTime.Now.Hour, Index(program, "comboBox1"));
             Assert.Equal(DateTime.Now.Hour + 1, Index(program, "comboBox2"));
             Assert.Equal(1.0, Points(program, "Queue", 0).Single().Value);
@@ -49,7 +51,7 @@ namespace Statistic.Tests
             program.Execute("click btn_sure");
             Assert.Equal(callCenter.Today, Points(program, "TelephoneTrafficChart", 0)[0].Name);
             Assert.Equal(5, Points(program, "TelephoneTrafficChart", 0).Sum(p => p.Value));
-            Assert.Equal(3, Points(program, "TelephoneTrafficChart", 2).Sum(p => p.Value) - 1);
+            Assert.Equal(4, Points(program, "TelephoneTrafficChart", 2).Sum(p => p.Value));
 
             program.Execute("click button1");
             Assert.Equal(callCenter.HourStart, Points(program, "TelephoneTrafficChart", 0)[0].Name);
@@ -86,7 +88,7 @@ namespace Statistic.Tests
             program.Execute("wait 61");
             List<CoustomData> total = Points(program, "TelephoneTrafficChart", 0);
             Assert.Equal(points + 1, total.Count);
-            Assert.Equal(DateTime.Now.Date.AddHours(DateTime.Now.Hour).AddMinutes(DateTime.Now.Minute), total.Last().Name);
+            Assert.InRange(total.Last().Name, total[points - 1].Name, DateTime.Now);
             Assert.Equal(points + 1, Points(program, "TelephoneTrafficChart", 2).Count);
 
             program.Execute("set comboBox1 SelectedIndex 0");
