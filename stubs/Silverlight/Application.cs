@@ -1,14 +1,16 @@
 // Silverlight stand-in: the application object, its start and the loading of views
 // (Application.LoadComponent on System.Xaml).
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Data;
-using System.Xml.Linq;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text.RegularExpressions;
+using System.Windows.Data;
 using System.Windows.Markup;
 using System.Windows.Threading;
 using System.Xaml;
+using System.Xml.Linq;
 
 namespace System.Windows
 {
@@ -64,10 +66,9 @@ namespace System.Windows
         /// Loads the view at "/Assembly;component/Path.xaml" (embedded by the XAML pass under
         /// Path.xaml) onto component: its elements, names and event handlers. The SDK's xmlns and the
         /// clr-namespace mappings of the SDK and Toolkit assemblies read as the presentation xmlns,
-        /// which holds all of this stand-in's types; a
-        /// clr-namespace mapping with no assembly names the component's. A {Binding Path}
-        /// on a named element binds that property to the element's DataContext (Mono's System.Xaml
-        /// gives a markup extension no target to bind).
+        /// which holds all of this stand-in's types; a clr-namespace mapping with no assembly names
+        /// the component's. A {Binding Path} on a named element binds that property to the
+        /// element's DataContext (Mono's System.Xaml gives a markup extension no target to bind).
         /// </summary>
         public static void LoadComponent(object component, Uri resourceLocator)
         {
@@ -91,7 +92,7 @@ namespace System.Windows
                 bound.Remove();
             }
             var context = new XamlSchemaContext();
-            var reader = new XamlXmlReader(document.CreateReader(), context, new XamlXmlReaderSettings { LocalAssembly = assembly });
+            var reader = new XamlXmlReader(document.CreateReader(), context);
             var writer = new XamlObjectWriter(context, new XamlObjectWriterSettings
             {
                 RootObjectInstance = component,
@@ -108,6 +109,20 @@ namespace System.Windows
 
         const string Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
         const string Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
+
+        /// <summary>Creates an instance of type; what its constructor throws comes out as it was thrown.</summary>
+        internal static object Create(Type type)
+        {
+            try
+            {
+                return Activator.CreateInstance(type);
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+        }
     }
 
     public class Deployment

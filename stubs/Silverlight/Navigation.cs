@@ -3,8 +3,6 @@
 // that view declares in x:Class.
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Navigation;
 using System.Xml;
 
@@ -66,14 +64,7 @@ namespace System.Windows.Controls
                 className = reader.GetAttribute("Class", "http://schemas.microsoft.com/winfx/2006/xaml");
             }
             var old = Content as FrameworkElement;
-            try
-            {
-                Content = Activator.CreateInstance(assembly.GetType(className, true));
-            }
-            catch (TargetInvocationException ex)
-            {
-                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-            }
+            Content = Application.Create(assembly.GetType(className, true));
             if (old != null) old.OnUnloaded();
             if (Navigated != null) Navigated(this, new NavigationEventArgs(source, Content, mode));
         }

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
@@ -31,14 +30,7 @@ namespace SilverlightHost
                 .Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0].Trim(), p => p.Length > 1 ? p[1].Trim() : "");
             OnDispatcher(() =>
             {
-                try
-                {
-                    app = (Application)Activator.CreateInstance(appType);
-                }
-                catch (TargetInvocationException ex)
-                {
-                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-                }
+                app = (Application)Application.Create(appType);
                 app.OnStartup(parameters);
             });
         }

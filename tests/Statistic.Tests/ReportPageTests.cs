@@ -42,9 +42,9 @@ namespace Statistic.Tests
             return ((ProgressBar)program.Find(name)).Value;
         }
 
-        string Range(DateTime start, DateTime end)
+        static string[] Range(DateTime start, DateTime end)
         {
-            return "timePicker StartTime " + start.ToString("yyyy-MM-dd HH:mm:ss") + "\ntimePicker EndTime " + end.ToString("yyyy-MM-dd HH:mm:ss");
+            return new[] { "timePicker StartTime " + start.ToString("yyyy-MM-dd HH:mm:ss"), "timePicker EndTime " + end.ToString("yyyy-MM-dd HH:mm:ss") };
         }
 
         [Fact]
@@ -83,7 +83,7 @@ namespace Statistic.Tests
         {
             foreach (string page in new[] { "Report/BusyTime", "Report/IdleTime" })
             {
-                PluginHost program = Query(page, (Range(callCenter.Today, callCenter.HourStart.AddHours(1)) + "\npager PageSize 24").Split('\n'));
+                PluginHost program = Query(page, Range(callCenter.Today, callCenter.HourStart.AddHours(1)).Concat(new[] { "pager PageSize 24" }).ToArray());
 
                 List<int> counts = Rows<RES_TimeReport>(program, "grideView").Select(r => r.nCallCount).ToList();
                 Assert.Equal(callCenter.HourStart.Hour + 1, counts.Count);
@@ -123,7 +123,7 @@ namespace Statistic.Tests
         [Fact]
         public void ServiceQualityShowsADayOfInboundCallsAndAnsweredOnes()
         {
-            PluginHost program = Query("Report/ServiceQuality", Range(callCenter.Today, DateTime.Now.AddMinutes(1)).Split('\n'));
+            PluginHost program = Query("Report/ServiceQuality", Range(callCenter.Today, DateTime.Now.AddMinutes(1)));
 
             RES_ServiceQuality_Day day = Rows<RES_ServiceQuality_Day>(program, "grideView").Single();
             Assert.Equal(new object[] { 4, 2, callCenter.Today.AddDays(1) }, new object[] { day.nCount, day.nReceiveCount, day.dTimeEnd });
