@@ -12,6 +12,7 @@ namespace Statistic
 {
     public partial class AgentGroupWork : UserControl
     {
+        private int _pendingQueries;
         /// <summary>
         /// Kept so that RES_UiLanguageChanged can read the page size after construction.
         /// </summary>
@@ -39,20 +40,25 @@ namespace Statistic
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Visible;
 
-            // The handler is attached per click on the shared static client and detached in the
-            // callback. Clicking twice before a reply attaches it twice, so one reply can run it
-            // more than once.
-            DataInit.ServiceClient.GetAgentGroupWorkInfoCompleted += new EventHandler<GetAgentGroupWorkInfoCompletedEventArgs>(ServiceClient_GetAgentGroupWorkInfoCompleted);
+            // The handler is attached to the shared static client for the first query under way
+            // and detached in the callback of the last, so each reply runs it once.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetAgentGroupWorkInfoCompleted += new EventHandler<GetAgentGroupWorkInfoCompletedEventArgs>(ServiceClient_GetAgentGroupWorkInfoCompleted);
             DataInit.ServiceClient.GetAgentGroupWorkInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentGroupWorkInfoCompleted(object sender, GetAgentGroupWorkInfoCompletedEventArgs e)
         {
-            // The handler detaches first so that later replies to other pages sharing this client
-            // do not reach this control.
-            DataInit.ServiceClient.GetAgentGroupWorkInfoCompleted -= this.ServiceClient_GetAgentGroupWorkInfoCompleted;
-            // e.Result throws if the call failed, and the handler then stops before the busy
-            // indicator is hidden.
+            // The handler detaches with the last reply so that later replies to other pages sharing
+            // this client do not reach this control.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetAgentGroupWorkInfoCompleted -= this.ServiceClient_GetAgentGroupWorkInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var info = e.Result;
             ShowStatusControl.Hide(this);
             var datasource = new PagedCollectionView(info.response);

@@ -31,12 +31,13 @@ namespace Statistic {
 			sqlAdapter.SelectCommand.Parameters.AddWithValue("@deptName",deptName ?? string.Empty);
 			dataSet = new DataSet();
 			try {
-				// Fill opens and closes the connection itself. If it fails, the returned DataSet
-				// has no "Item" table.
+				// Fill opens and closes the connection itself. If it fails, the error goes on to
+				// the caller.
 				sqlAdapter.Fill(dataSet,"Item");
 			}
 			catch(Exception e) {
 				string errorMessage = e.Message;
+				throw;
 			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();
@@ -62,6 +63,7 @@ namespace Statistic {
 			}
 			catch(Exception e) {
 				string errorMessage = e.Message;
+				throw;
 			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();

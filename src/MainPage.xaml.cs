@@ -66,8 +66,11 @@ namespace Statistic
 
         private void MainPage_Unloaded(object sender, RoutedEventArgs e)
         {
-            // Any pending call is aborted when the page unloads, so no late completion handler
-            // touches the removed controls.
+            // The timers stop and any pending call is aborted when the page unloads, so no tick
+            // calls the aborted client and no late completion handler touches the removed controls.
+            newTimer1.Stop();
+            newTimer2.Stop();
+            newTimer3.Stop();
             if (_service.State != System.ServiceModel.CommunicationState.Closed)
             {
                 _service.Abort();
@@ -77,6 +80,9 @@ namespace Statistic
  
         private void newTimer1_Tick(object sender, EventArgs e)
         {
+            // No refresh while a full range load is pending: its reply must reach the handler that
+            // rebuilds the chart and lets queries run again.
+            if (!CanExcute) return;
             try
             {
                 DateTime end_time = DateTime.Now.ToLocalTime();
@@ -147,11 +153,13 @@ namespace Statistic
         {
             if (CanAddEvent)//文件加载完成
             {
-                // Only the timer for the visible tab runs. Leaving a tab stops its polling.
+                // Only the timer for the visible tab runs. Leaving a tab stops its polling. The
+                // minute refresh comes back only for the current-hour range, as after a load.
                 switch ((sender as TabControl).SelectedIndex)
                 {
                     case 0:
-                        newTimer1.Start();
+                        if (comboBox1.SelectedIndex == DateTime.Now.ToLocalTime().Hour && comboBox2.SelectedIndex == comboBox1.SelectedIndex + 1)
+                            newTimer1.Start();
                         newTimer2.Stop();
                         newTimer3.Stop();
                         break;
@@ -277,10 +285,22 @@ namespace Statistic
                 }
                 else
                 {
-                    // On the first load an empty reply shows the error, or a no-data message. No
-                    // series is created, so later ticks add points to e_List4 that are not charted
-                    // until a series is bound to it.
-                    if (string.IsNullOrEmpty(e.Result) || e.Result == "[]")
+                    // The series is bound to e_List4 before the reply is read, so points that later
+                    // ticks add are charted even when this first reply is empty or failed.
+                    LineSeries line = new LineSeries();
+                    line.ItemsSource = e_List4;
+                    line.IndependentValueBinding = new System.Windows.Data.Binding("Name");
+                    line.IndependentAxis = XAxis_Queue;
+                    line.IndependentValueBinding.Mode = BindingMode.OneWay;
+                    line.DependentValueBinding = new System.Windows.Data.Binding("Value");
+                    line.DependentValueBinding.Mode = BindingMode.OneWay;
+                    // The fill is nearly transparent (alpha 0x01), so the colour barely shows.
+                    line.Background = new SolidColorBrush(System.Windows.Media.Color.FromArgb(0x01, 0x00, 0x00, 0xff));
+                    line.Title = "话务总量";
+                    this.Queue.Series.Add(line);
+                    // On the first load a failed or empty reply shows the error, or a no-data
+                    // message.
+                    if (e.Error != null || string.IsNullOrEmpty(e.Result) || e.Result == "[]")
                     {
                         if (e.Error != null)
                         {
@@ -300,17 +320,6 @@ namespace Statistic
                     data.Name = count_time;
                     data.Value = double.Parse(json["QUEUEWAITNUM"].ToString());
                     e_List4.Add(data);
-                    LineSeries line = new LineSeries();
-                    line.ItemsSource = e_List4;
-                    line.IndependentValueBinding = new System.Windows.Data.Binding("Name");
-                    line.IndependentAxis = XAxis_Queue;
-                    line.IndependentValueBinding.Mode = BindingMode.OneWay;
-                    line.DependentValueBinding = new System.Windows.Data.Binding("Value");
-                    line.DependentValueBinding.Mode = BindingMode.OneWay;
-                    // The fill is nearly transparent (alpha 0x01), so the colour barely shows.
-                    line.Background = new SolidColorBrush(System.Windows.Media.Color.FromArgb(0x01, 0x00, 0x00, 0xff));
-                    line.Title = "话务总量";
-                    this.Queue.Series.Add(line);
                 }
 
 
@@ -337,7 +346,7 @@ namespace Statistic
             }
             // The start is kept before the end: it moves to the hour before the chosen end. When
             // the end is index 0 there is no earlier hour, so both sit at 0:00:00.
-            if (comboBox1.SelectedIndex > end_num && end_num > 0)
+            if (comboBox1.SelectedIndex >= end_num && end_num > 0)
             {
                 comboBox1.SelectedIndex = end_num - 1;
             }
@@ -360,10 +369,10 @@ namespace Statistic
             }
 
 
-            // If the start moves past the end, the end moves to the hour after the start. The
+            // If the start moves to or past the end, the end moves to the hour after the start. The
             // start is capped at the current hour, so at most 23 and the end index stays within
             // its 25 items.
-            if (comboBox2.SelectedIndex < start_num)
+            if (comboBox2.SelectedIndex <= start_num)
             {
                 comboBox2.SelectedIndex = start_num + 1;
             }
@@ -431,7 +440,7 @@ namespace Statistic
         {
             try
             {
-                if (string.IsNullOrEmpty(e.Result)||e.Result=="[]")
+                if (e.Error != null || string.IsNullOrEmpty(e.Result)||e.Result=="[]")
                 {
                     if (e.Error != null)
                     {

@@ -24,7 +24,7 @@ namespace Statistic
 		private float MarginLeft=40;
 		/// <summary>
 		/// Zero-based page index, kept across PrintPage calls so each call resumes where the last
-		/// one stopped.
+		/// one stopped, and set back to 0 after the last page so the next print starts at the first.
 		/// </summary>
 		private int pageNum;
 		public StatisticInpatientBySort()
@@ -46,6 +46,7 @@ namespace Statistic
 				sqlAdapter.Fill(dataSet,"a");
 			}
 			catch {
+				throw;
 			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();
@@ -112,6 +113,9 @@ namespace Statistic
 					pageNum++;
 					printclass.newpage();
 					printedNum=0;
+				}
+				else {
+					pageNum=0;
 				}
 			}
 			catch(Exception ex) {

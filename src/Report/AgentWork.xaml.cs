@@ -12,6 +12,7 @@ namespace Statistic.Report
 {
     public partial class AgentWork : UserControl
     {
+        private int _pendingQueries;
         private DataPager _pager;
         public AgentWork()
         {
@@ -34,13 +35,21 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Visible;
 
-            DataInit.ServiceClient.GetAgentWorkInfoCompleted += new EventHandler<GetAgentWorkInfoCompletedEventArgs>(ServiceClient_GetAgentWorkInfoCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetAgentWorkInfoCompleted += new EventHandler<GetAgentWorkInfoCompletedEventArgs>(ServiceClient_GetAgentWorkInfoCompleted);
             DataInit.ServiceClient.GetAgentWorkInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentWorkInfoCompleted(object sender, GetAgentWorkInfoCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetAgentWorkInfoCompleted -= this.ServiceClient_GetAgentWorkInfoCompleted;
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetAgentWorkInfoCompleted -= this.ServiceClient_GetAgentWorkInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var info = e.Result;
             ShowStatusControl.Hide(this);
             // PagedCollectionView throws if the response is null.

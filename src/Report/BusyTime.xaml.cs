@@ -11,6 +11,7 @@ namespace Statistic.Report
 {
     public partial class BusyTime : UserControl
     {
+        private int _pendingQueries;
         private DataPager _pager;
         public BusyTime()
         {
@@ -27,16 +28,24 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            // Attached per click and removed in the callback. A second click before the reply adds
-            // a second subscription.
-            DataInit.ServiceClient.GetBusyTimeReportCompleted += new EventHandler<GetBusyTimeReportCompletedEventArgs>(ServiceClient_GetBusyTimeReportCompleted);
+            // Attached for the first query under way and removed in the callback of the last, so a
+            // second click before the reply adds no second subscription.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetBusyTimeReportCompleted += new EventHandler<GetBusyTimeReportCompletedEventArgs>(ServiceClient_GetBusyTimeReportCompleted);
             DataInit.ServiceClient.GetBusyTimeReportAsync(MainPage.cc_id, MainPage.cc_pwd, 0, 0, comboBoxList.SelectedItem.ToString(), timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetBusyTimeReportCompleted(object sender, GetBusyTimeReportCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetBusyTimeReportCompleted -= this.ServiceClient_GetBusyTimeReportCompleted;
-            // e.Result or a null response throws here, before the busy indicator is hidden.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetBusyTimeReportCompleted -= this.ServiceClient_GetBusyTimeReportCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            // A null response throws here, before the busy indicator is hidden.
             var datasource = new PagedCollectionView(e.Result.response);
             grideView.DataContext = datasource;
             // Page index is reset before Source is set, so it cannot refer to a page past the end

@@ -11,6 +11,7 @@ namespace Statistic.Report
 {
     public partial class IdleTime : UserControl
     {
+        private int _pendingQueries;
         private DataPager _pager;
         public IdleTime()
         {
@@ -27,17 +28,25 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            // Attached on each click to the shared static client and removed in the callback.
-            // Overlapping clicks deliver duplicate callbacks.
-            DataInit.ServiceClient.GetIdleTimeReportCompleted += new EventHandler<GetIdleTimeReportCompletedEventArgs>(ServiceClient_GetIdleTimeReportCompleted);
+            // Attached to the shared static client for the first query under way and removed in
+            // the callback of the last, so overlapping clicks get one callback a reply.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetIdleTimeReportCompleted += new EventHandler<GetIdleTimeReportCompletedEventArgs>(ServiceClient_GetIdleTimeReportCompleted);
             DataInit.ServiceClient.GetIdleTimeReportAsync(MainPage.cc_id, MainPage.cc_pwd, 0, 0, comboBoxList.SelectedItem.ToString(), timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetIdleTimeReportCompleted(object sender, GetIdleTimeReportCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetIdleTimeReportCompleted -= this.ServiceClient_GetIdleTimeReportCompleted;
-            // PagedCollectionView throws on a null response, and e.Result throws on a failed call.
-            // In either case the busy indicator stays shown.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetIdleTimeReportCompleted -= this.ServiceClient_GetIdleTimeReportCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            // PagedCollectionView throws on a null response, and the busy indicator then stays
+            // shown.
             var datasource = new PagedCollectionView(e.Result.response);
             grideView.DataContext = datasource;
             // Resetting before assigning Source keeps the pager from pointing at a page the new

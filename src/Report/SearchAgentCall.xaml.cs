@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class SearchAgentCall : UserControl
     {
+        private int _pendingQueries;
         public SearchAgentCall()
         {
             InitializeComponent();
@@ -24,16 +25,23 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            // Attached per click to the shared client and removed in the callback. Overlapping
-            // clicks attach the handler more than once.
-            DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted += new EventHandler<GetAgentCallSimpleInfoCompletedEventArgs>(ServiceClient_GetAgentCallSimpleInfoCompleted);
+            // Attached for the first query under way and removed in the callback of the last, so
+            // overlapping clicks attach it once.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted += new EventHandler<GetAgentCallSimpleInfoCompletedEventArgs>(ServiceClient_GetAgentCallSimpleInfoCompleted);
             DataInit.ServiceClient.GetAgentCallSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetAgentCallSimpleInfoCompleted(object sender, GetAgentCallSimpleInfoCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted -= this.ServiceClient_GetAgentCallSimpleInfoCompleted;
-            // e.Result throws if the call failed, before Hide runs.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetAgentCallSimpleInfoCompleted -= this.ServiceClient_GetAgentCallSimpleInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             grideView.DataContext = e.Result.response;
             ShowStatusControl.Hide(this);
         }

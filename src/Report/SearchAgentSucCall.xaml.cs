@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class SearchAgentSucCall : UserControl
     {
+        private int _pendingQueries;
         public SearchAgentSucCall()
         {
             InitializeComponent();
@@ -25,15 +26,22 @@ namespace Statistic.Report
 
             // The selected group and time range filter the request for successful agent calls.
 
-            // Attached per click to the shared client and removed in the callback. Overlapping
-            // clicks attach it more than once.
-            DataInit.ServiceClient.GetAgentCallSucInfoCompleted += new EventHandler<GetAgentCallSucInfoCompletedEventArgs>(ServiceClient_GetAgentCallSucInfoCompleted);
+            // Attached for the first query under way and removed in the callback of the last, so
+            // overlapping clicks attach it once.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetAgentCallSucInfoCompleted += new EventHandler<GetAgentCallSucInfoCompletedEventArgs>(ServiceClient_GetAgentCallSucInfoCompleted);
             DataInit.ServiceClient.GetAgentCallSucInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
         void ServiceClient_GetAgentCallSucInfoCompleted(object sender, GetAgentCallSucInfoCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetAgentCallSucInfoCompleted -= this.ServiceClient_GetAgentCallSucInfoCompleted;
-            // If the call failed, e.Result throws here and Hide is never reached.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetAgentCallSucInfoCompleted -= this.ServiceClient_GetAgentCallSucInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             grideView.DataContext = e.Result.response;
             ShowStatusControl.Hide(this);
         }

@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class SearchIvrAgentGroup : UserControl
     {
+        private int _pendingQueries;
         public SearchIvrAgentGroup()
         {
             InitializeComponent();
@@ -26,13 +27,21 @@ namespace Statistic.Report
 
             // Uses the 15-second connect rate operation, keyed by the selected agent group.
 
-            DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
             DataInit.ServiceClient.Get15SecondConnectRateAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_Get15SecondConnectRateCompleted(object sender, Get15SecondConnectRateCompletedEventArgs e)
         {
-            DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var info = e.Result;
             // A null response leaves the previous gauge and text values unchanged.
             if (info.response != null)

@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class SearchIvrFailCall : UserControl
     {
+        private int _pendingQueries;
         public SearchIvrFailCall()
         {
             InitializeComponent();
@@ -25,15 +26,23 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Collapsed;
             // Sends the chosen service name as the service of the 15-second rate request.
-            DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.Get15SecondConnectRateCompleted += new EventHandler<Get15SecondConnectRateCompletedEventArgs>(ServiceClient_Get15SecondConnectRateCompleted);
             DataInit.ServiceClient.Get15SecondConnectRateAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_Get15SecondConnectRateCompleted(object sender, Get15SecondConnectRateCompletedEventArgs e)
         {
-            DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
-            // The result is read but not displayed; only visibility is restored.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.Get15SecondConnectRateCompleted -= this.ServiceClient_Get15SecondConnectRateCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var info = e.Result;
+            grid1.DataContext = info.response;
 
             ShowStatusControl.Hide(this);
             grid1.Visibility = Visibility.Visible;

@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class SearchIvrServiceCode : UserControl
     {
+        private int _pendingQueries;
         public SearchIvrServiceCode()
         {
             InitializeComponent();
@@ -27,17 +28,24 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
             grid1.Visibility = Visibility.Collapsed;
 
-            // Attached per click to the shared client and removed in the callback. Overlapping
-            // clicks attach it more than once.
-            DataInit.ServiceClient.GetServiceSimpleInfoCompleted += new EventHandler<GetServiceSimpleInfoCompletedEventArgs>(ServiceClient_GetServiceSimpleInfoCompleted);
+            // Attached for the first query under way and removed in the callback of the last, so
+            // overlapping clicks attach it once.
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetServiceSimpleInfoCompleted += new EventHandler<GetServiceSimpleInfoCompletedEventArgs>(ServiceClient_GetServiceSimpleInfoCompleted);
             DataInit.ServiceClient.GetServiceSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime, comboBoxList.SelectedItem.ToString());
         }
 
         void ServiceClient_GetServiceSimpleInfoCompleted(object sender, GetServiceSimpleInfoCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetServiceSimpleInfoCompleted -= this.ServiceClient_GetServiceSimpleInfoCompleted;
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetServiceSimpleInfoCompleted -= this.ServiceClient_GetServiceSimpleInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             var info = e.Result;
-            // If the call failed, e.Result throws here and the grid stays collapsed.
             grideView.DataContext = e.Result.response;
 
             ShowStatusControl.Hide(this);

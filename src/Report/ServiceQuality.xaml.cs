@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class ServiceQuality : UserControl
     {
+        private int _pendingQueries;
         public ServiceQuality()
         {
             InitializeComponent();
@@ -25,14 +26,21 @@ namespace Statistic.Report
 
             // Always queries the day-level service quality, whatever the chosen time range.
 
-            DataInit.ServiceClient.GetServiceQuality_DayCompleted += new EventHandler<GetServiceQuality_DayCompletedEventArgs>(ServiceClient_GetServiceQuality_DayCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetServiceQuality_DayCompleted += new EventHandler<GetServiceQuality_DayCompletedEventArgs>(ServiceClient_GetServiceQuality_DayCompleted);
             DataInit.ServiceClient.GetServiceQuality_DayAsync(MainPage.cc_id, MainPage.cc_pwd, timePicker.StartTime, timePicker.EndTime);
         }
 
         void ServiceClient_GetServiceQuality_DayCompleted(object sender, GetServiceQuality_DayCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetServiceQuality_DayCompleted -= this.ServiceClient_GetServiceQuality_DayCompleted;
-            // e.Result throws on a failed call, which leaves the busy indicator showing.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetServiceQuality_DayCompleted -= this.ServiceClient_GetServiceQuality_DayCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             grideView.DataContext = e.Result.RES_ServiceQualityList;
             ShowStatusControl.Hide(this);
         }

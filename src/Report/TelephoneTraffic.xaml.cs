@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class TelephoneTraffic : UserControl
     {
+        private int _pendingQueries;
         public TelephoneTraffic()
         {
             InitializeComponent();
@@ -21,13 +22,21 @@ namespace Statistic.Report
         {
             ShowStatusControl.Show(this);
 
-            DataInit.ServiceClient.GetTodayTelephoneTrafficCompleted += new EventHandler<GetTodayTelephoneTrafficCompletedEventArgs>(ServiceClient_GetTodayTelephoneTrafficCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetTodayTelephoneTrafficCompleted += new EventHandler<GetTodayTelephoneTrafficCompletedEventArgs>(ServiceClient_GetTodayTelephoneTrafficCompleted);
             DataInit.ServiceClient.GetTodayTelephoneTrafficAsync(MainPage.cc_id, MainPage.cc_pwd);
         }
 
         void ServiceClient_GetTodayTelephoneTrafficCompleted(object sender, GetTodayTelephoneTrafficCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetTodayTelephoneTrafficCompleted -= this.ServiceClient_GetTodayTelephoneTrafficCompleted;
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetTodayTelephoneTrafficCompleted -= this.ServiceClient_GetTodayTelephoneTrafficCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Each row sets only the widgets for its own name. Names not listed here are ignored,
             // and widgets with no matching row keep their old values.
             foreach (var info in e.Result.response)

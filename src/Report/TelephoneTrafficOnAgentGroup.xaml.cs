@@ -10,6 +10,7 @@ namespace Statistic.Report
 {
     public partial class TelephoneTrafficOnAgentGroup : UserControl
     {
+        private int _pendingQueries;
         public TelephoneTrafficOnAgentGroup()
         {
             InitializeComponent();
@@ -20,14 +21,21 @@ namespace Statistic.Report
             ShowStatusControl.Show(this);
 
             // The request carries no group, and its range is all time, so no time filter.
-            DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted += new EventHandler<GetCallcenterSimpleInfoCompletedEventArgs>(ServiceClient_GetCallcenterSimpleInfoCompleted);
+            if (_pendingQueries++ == 0)
+                DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted += new EventHandler<GetCallcenterSimpleInfoCompletedEventArgs>(ServiceClient_GetCallcenterSimpleInfoCompleted);
             DataInit.ServiceClient.GetCallcenterSimpleInfoAsync(MainPage.cc_id, MainPage.cc_pwd, DateTime.MinValue, DateTime.MaxValue);
         }
 
         void ServiceClient_GetCallcenterSimpleInfoCompleted(object sender, GetCallcenterSimpleInfoCompletedEventArgs e)
         {
-            DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted -= this.ServiceClient_GetCallcenterSimpleInfoCompleted;
-            // e.Result throws if the call failed, and the busy indicator then stays shown.
+            if (--_pendingQueries == 0)
+                DataInit.ServiceClient.GetCallcenterSimpleInfoCompleted -= this.ServiceClient_GetCallcenterSimpleInfoCompleted;
+            if (e.Error != null)
+            {
+                ShowStatusControl.Hide(this);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             grideView.DataContext = e.Result.response;
             ShowStatusControl.Hide(this);
         }

@@ -65,7 +65,10 @@ namespace System.Windows
             {
                 dataContext = value;
                 foreach (var binding in bindings)
-                    binding.Key.SetValue(this, binding.Value.Evaluate(value));
+                    binding.Key.SetValue(this, binding.Key.PropertyType == typeof(string) ? Convert.ToString(binding.Value.Evaluate(value)) : binding.Value.Evaluate(value));
+                // A panel's elements take its DataContext.
+                if (this is Controls.Panel)
+                    foreach (var child in ((Controls.Panel)this).Children.OfType<FrameworkElement>()) child.DataContext = value;
             }
         }
 

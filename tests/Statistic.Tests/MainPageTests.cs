@@ -94,12 +94,14 @@ namespace Statistic.Tests
             program.Execute("set comboBox1 SelectedIndex 0");
             program.Execute("click btn_sure");
             points = Points(program, "TelephoneTrafficChart", 0).Count;
+            program.Execute("set tabControl1 SelectedIndex 1");
+            program.Execute("set tabControl1 SelectedIndex 0");
             program.Execute("wait 121");
             Assert.Equal(points, Points(program, "TelephoneTrafficChart", 0).Count);
         }
 
         [Fact]
-        public void QueueTabPollsEveryThirtySecondsKeepingTwentyPointsAndOtherTabsStopIt()
+        public void QueueTabPollsEveryThirtySecondsKeepingTwentyPointsAndOtherTabsOrUnloadingStopIt()
         {
             PluginHost program = callCenter.StartProgram();
 
@@ -115,31 +117,45 @@ namespace Statistic.Tests
             DateTime newest = Points(program, "Queue", 0).Last().Name;
             program.Execute("wait 90");
             Assert.Equal(newest, Points(program, "Queue", 0).Last().Name);
+
+            program.Execute("set tabControl1 SelectedIndex 1");
+            program.Execute("quit");
+            using (var printed = new Printed())
+            {
+                program.Wait(61);
+                Assert.Empty(printed.Lines);
+            }
         }
 
         [Fact]
-        public void EmptyRepliesShowNoDataAndFailedRepliesTheError()
+        public void EmptyRepliesShowNoDataAndFailedRepliesTheErrorAndTheQueueIsChartedOnceItAnswers()
         {
             using (var printed = new Printed())
             {
                 PluginHost program = callCenter.StartProgram("wrong");
                 Assert.Equal(new[] { "MessageBox: 无数据！", "MessageBox: 无数据！" }, printed.Lines);
                 Assert.Empty(((Chart)program.Find("TelephoneTrafficChart")).Series);
-                Assert.Empty(((Chart)program.Find("Queue")).Series);
+                Assert.Empty(Points(program, "Queue", 0));
             }
             callCenter.Stop();
+            PluginHost started;
             try
             {
                 using (var printed = new Printed())
                 {
-                    callCenter.StartProgram();
-                    Assert.Equal(2, printed.Lines.Count(l => l.StartsWith("MessageBox: An exception occurred during the operation")));
+                    started = callCenter.StartProgram();
+                    Assert.Equal(2, printed.Lines.Length);
+                    Assert.All(printed.Lines, l => Assert.StartsWith("MessageBox: ", l));
+                    Assert.All(printed.Lines, l => Assert.DoesNotContain("An exception occurred during the operation", l));
                 }
             }
             finally
             {
                 callCenter.Start();
             }
+            started.Execute("set tabControl1 SelectedIndex 1");
+            started.Execute("wait 31");
+            Assert.Equal(1.0, Points(started, "Queue", 0).Single().Value);
         }
 
         [Fact]

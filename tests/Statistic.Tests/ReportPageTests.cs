@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Input;
 using SilverlightHost;
 using Statistic.ServiceReference1;
 using Xunit;
@@ -149,11 +148,12 @@ namespace Statistic.Tests
         }
 
         [Fact]
-        public void SearchIvrFailCallShowsItsPanelOnceTheReplyArrives()
+        public void SearchIvrFailCallShowsTheFifteenSecondRateAndUnansweredEnds()
         {
             PluginHost program = Query("Report/SearchIvrFailCall");
 
             Assert.Equal(Visibility.Visible, ((Grid)program.Find("grid1")).Visibility);
+            Assert.Equal(new[] { "33.33", "1" }, new[] { "connectRate", "noAnswerTerminateTime" }.Select(n => Text(program, n)));
             Assert.Null(((UserControl)((Frame)program.Find("BodyFrame")).Content).Cursor);
         }
 
@@ -169,19 +169,24 @@ namespace Statistic.Tests
         }
 
         [Fact]
-        public void FailedQueryIsReportedToTheHostPageAndLeavesThePageBusy()
+        public void FailedQueryShowsTheErrorAndEndsTheWaitOnEveryPage()
         {
             PluginHost program = callCenter.StartProgram();
-            program.Execute("navigate http://localhost/Statistic.Web/#/Report/SearchAgentCall.xaml");
             callCenter.Stop();
             try
             {
-                using (var printed = new Printed())
+                foreach (string page in new[] { "AgentGroupWork", "Report/AgentWork", "Report/BusyTime", "Report/IdleTime", "Report/SearchAgentCall", "Report/SearchAgentSucCall",
+                    "Report/SearchIvrAgentGroup", "Report/SearchIvrFailCall", "Report/SearchIvrServiceCode", "Report/ServiceQuality", "Report/TelephoneTraffic", "Report/TelephoneTrafficOnAgentGroup" })
                 {
-                    program.Execute("click btnQuery");
-                    Assert.StartsWith("Eval: throw new Error(\"Unhandled Error in Silverlight Application An exception occurred during the operation", printed.Lines[0]);
+                    program.Execute("navigate http://localhost/Statistic.Web/#/" + page + ".xaml");
+                    using (var printed = new Printed())
+                    {
+                        program.Execute("click btnQuery");
+                        Assert.StartsWith("MessageBox: ", printed.Lines.Single());
+                        Assert.DoesNotContain("An exception occurred during the operation", printed.Lines.Single());
+                    }
+                    Assert.Null(((UserControl)((Frame)program.Find("BodyFrame")).Content).Cursor);
                 }
-                Assert.Equal(Cursors.Wait, ((UserControl)((Frame)program.Find("BodyFrame")).Content).Cursor);
             }
             finally
             {
