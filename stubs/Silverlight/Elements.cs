@@ -65,10 +65,13 @@ namespace System.Windows
             {
                 dataContext = value;
                 foreach (var binding in bindings)
-                    binding.Key.SetValue(this, binding.Key.PropertyType == typeof(string) ? Convert.ToString(binding.Value.Evaluate(value)) : binding.Value.Evaluate(value));
+                {
+                    object bound = binding.Value.Evaluate(value);
+                    binding.Key.SetValue(this, binding.Key.PropertyType == typeof(string) ? Convert.ToString(bound) : bound);
+                }
                 // A panel's elements take its DataContext.
-                if (this is Controls.Panel)
-                    foreach (var child in ((Controls.Panel)this).Children.OfType<FrameworkElement>()) child.DataContext = value;
+                if (this is Controls.Panel panel)
+                    foreach (var child in panel.Children.OfType<FrameworkElement>()) child.DataContext = value;
             }
         }
 
