@@ -37,9 +37,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetCallcenterSimpleInfoCompleted(object state) {
-            if ((this.ax != null)) {
+            if ((this.getCallcenterSimpleInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ax(this, new GetCallcenterSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCallcenterSimpleInfoCompleted(this, new GetCallcenterSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -107,9 +107,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGet15SecondConnectRateCompleted(object state) {
-            if ((this.ay != null)) {
+            if ((this.get15SecondConnectRateCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ay(this, new Get15SecondConnectRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.get15SecondConnectRateCompleted(this, new Get15SecondConnectRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetAgentGroupCompleted(object state) {
-            if ((this.az != null)) {
+            if ((this.getAgentGroupCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.az(this, new GetAgentGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentGroupCompleted(this, new GetAgentGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -234,9 +234,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetServiceCompleted(object state) {
-            if ((this.ba != null)) {
+            if ((this.getServiceCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ba(this, new GetServiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServiceCompleted(this, new GetServiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetBusyTimeReportCompleted(object state) {
-            if ((this.bb != null)) {
+            if ((this.getBusyTimeReportCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bb(this, new GetBusyTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getBusyTimeReportCompleted(this, new GetBusyTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -383,9 +383,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetIdleTimeReportCompleted(object state) {
-            if ((this.bc != null)) {
+            if ((this.getIdleTimeReportCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bc(this, new GetIdleTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIdleTimeReportCompleted(this, new GetIdleTimeReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -448,9 +448,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetDataCompleted(object state) {
-            if ((this.bd != null)) {
+            if ((this.getDataCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bd(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -507,9 +507,9 @@ namespace Statistic.ServiceReference1 {
         }
 
         private void OnGetDataUsingDataContractCompleted(object state) {
-            if ((this.be != null)) {
+            if ((this.getDataUsingDataContractCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.be(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataUsingDataContractCompleted(this, new GetDataUsingDataContractCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -2,22 +2,22 @@ namespace Statistic.ServiceReference1 {
     
     
     public partial class ServiceClient : System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>, Statistic.ServiceReference1.IService {
-        private System.EventHandler<GetIvrCallTelephoneTraffic_MonthCompletedEventArgs> br;
-        private System.EventHandler<GetTrunkingCallInfo_HourCompletedEventArgs> bs;
-        private System.EventHandler<GetTrunkingCallInfo_DayCompletedEventArgs> bt;
-        private System.EventHandler<GetTrunkingCallInfo_MonthCompletedEventArgs> bu;
-        private System.EventHandler<GetAgentCallInfo_HourCompletedEventArgs> bv;
-        private System.EventHandler<GetAgentCallInfo_DayCompletedEventArgs> bw;
-        private System.EventHandler<GetAgentCallInfo_MonthCompletedEventArgs> bx;
-        private System.EventHandler<GetIncomingCallInfo_HourCompletedEventArgs> bz;
-        private System.EventHandler<GetIncomingCallInfo_DayCompletedEventArgs> ca;
-        private System.EventHandler<GetIncomingCallInfo_MonthCompletedEventArgs> cb;
-        private System.EventHandler<GetServiceQuality_HourCompletedEventArgs> cc;
-        private System.EventHandler<GetServiceQuality_DayCompletedEventArgs> cd;
-        private System.EventHandler<GetServiceQuality_MonthCompletedEventArgs> ce;
-        private System.EventHandler<Statistic.ServiceReference1.GetAgentInfoCompletedEventArgs> cf;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cg;
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ch;
+        private System.EventHandler<GetIvrCallTelephoneTraffic_MonthCompletedEventArgs> getIvrCallTelephoneTraffic_MonthCompleted;
+        private System.EventHandler<GetTrunkingCallInfo_HourCompletedEventArgs> getTrunkingCallInfo_HourCompleted;
+        private System.EventHandler<GetTrunkingCallInfo_DayCompletedEventArgs> getTrunkingCallInfo_DayCompleted;
+        private System.EventHandler<GetTrunkingCallInfo_MonthCompletedEventArgs> getTrunkingCallInfo_MonthCompleted;
+        private System.EventHandler<GetAgentCallInfo_HourCompletedEventArgs> getAgentCallInfo_HourCompleted;
+        private System.EventHandler<GetAgentCallInfo_DayCompletedEventArgs> getAgentCallInfo_DayCompleted;
+        private System.EventHandler<GetAgentCallInfo_MonthCompletedEventArgs> getAgentCallInfo_MonthCompleted;
+        private System.EventHandler<GetIncomingCallInfo_HourCompletedEventArgs> getIncomingCallInfo_HourCompleted;
+        private System.EventHandler<GetIncomingCallInfo_DayCompletedEventArgs> getIncomingCallInfo_DayCompleted;
+        private System.EventHandler<GetIncomingCallInfo_MonthCompletedEventArgs> getIncomingCallInfo_MonthCompleted;
+        private System.EventHandler<GetServiceQuality_HourCompletedEventArgs> getServiceQuality_HourCompleted;
+        private System.EventHandler<GetServiceQuality_DayCompletedEventArgs> getServiceQuality_DayCompleted;
+        private System.EventHandler<GetServiceQuality_MonthCompletedEventArgs> getServiceQuality_MonthCompleted;
+        private System.EventHandler<Statistic.ServiceReference1.GetAgentInfoCompletedEventArgs> getAgentInfoCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompleted;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompleted;
 
         
         /// <summary>
@@ -27,127 +27,127 @@ namespace Statistic.ServiceReference1 {
         /// </summary>
         public event System.EventHandler<GetIvrCallTelephoneTraffic_MonthCompletedEventArgs> GetIvrCallTelephoneTraffic_MonthCompleted {
             add {
-                this.br += value;
+                this.getIvrCallTelephoneTraffic_MonthCompleted += value;
             }
             remove {
-                this.br -= value;
+                this.getIvrCallTelephoneTraffic_MonthCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetTrunkingCallInfo_HourCompletedEventArgs> GetTrunkingCallInfo_HourCompleted {
             add {
-                this.bs += value;
+                this.getTrunkingCallInfo_HourCompleted += value;
             }
             remove {
-                this.bs -= value;
+                this.getTrunkingCallInfo_HourCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetTrunkingCallInfo_DayCompletedEventArgs> GetTrunkingCallInfo_DayCompleted {
             add {
-                this.bt += value;
+                this.getTrunkingCallInfo_DayCompleted += value;
             }
             remove {
-                this.bt -= value;
+                this.getTrunkingCallInfo_DayCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetTrunkingCallInfo_MonthCompletedEventArgs> GetTrunkingCallInfo_MonthCompleted {
             add {
-                this.bu += value;
+                this.getTrunkingCallInfo_MonthCompleted += value;
             }
             remove {
-                this.bu -= value;
+                this.getTrunkingCallInfo_MonthCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetAgentCallInfo_HourCompletedEventArgs> GetAgentCallInfo_HourCompleted {
             add {
-                this.bv += value;
+                this.getAgentCallInfo_HourCompleted += value;
             }
             remove {
-                this.bv -= value;
+                this.getAgentCallInfo_HourCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetAgentCallInfo_DayCompletedEventArgs> GetAgentCallInfo_DayCompleted {
             add {
-                this.bw += value;
+                this.getAgentCallInfo_DayCompleted += value;
             }
             remove {
-                this.bw -= value;
+                this.getAgentCallInfo_DayCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetAgentCallInfo_MonthCompletedEventArgs> GetAgentCallInfo_MonthCompleted {
             add {
-                this.bx += value;
+                this.getAgentCallInfo_MonthCompleted += value;
             }
             remove {
-                this.bx -= value;
+                this.getAgentCallInfo_MonthCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetIncomingCallInfo_HourCompletedEventArgs> GetIncomingCallInfo_HourCompleted {
             add {
-                this.bz += value;
+                this.getIncomingCallInfo_HourCompleted += value;
             }
             remove {
-                this.bz -= value;
+                this.getIncomingCallInfo_HourCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetIncomingCallInfo_DayCompletedEventArgs> GetIncomingCallInfo_DayCompleted {
             add {
-                this.ca += value;
+                this.getIncomingCallInfo_DayCompleted += value;
             }
             remove {
-                this.ca -= value;
+                this.getIncomingCallInfo_DayCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetIncomingCallInfo_MonthCompletedEventArgs> GetIncomingCallInfo_MonthCompleted {
             add {
-                this.cb += value;
+                this.getIncomingCallInfo_MonthCompleted += value;
             }
             remove {
-                this.cb -= value;
+                this.getIncomingCallInfo_MonthCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetServiceQuality_HourCompletedEventArgs> GetServiceQuality_HourCompleted {
             add {
-                this.cc += value;
+                this.getServiceQuality_HourCompleted += value;
             }
             remove {
-                this.cc -= value;
+                this.getServiceQuality_HourCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetServiceQuality_DayCompletedEventArgs> GetServiceQuality_DayCompleted {
             add {
-                this.cd += value;
+                this.getServiceQuality_DayCompleted += value;
             }
             remove {
-                this.cd -= value;
+                this.getServiceQuality_DayCompleted -= value;
             }
         }
 
         public event System.EventHandler<GetServiceQuality_MonthCompletedEventArgs> GetServiceQuality_MonthCompleted {
             add {
-                this.ce += value;
+                this.getServiceQuality_MonthCompleted += value;
             }
             remove {
-                this.ce -= value;
+                this.getServiceQuality_MonthCompleted -= value;
             }
         }
 
         public event System.EventHandler<Statistic.ServiceReference1.GetAgentInfoCompletedEventArgs> GetAgentInfoCompleted {
             add {
-                this.cf += value;
+                this.getAgentInfoCompleted += value;
             }
             remove {
-                this.cf -= value;
+                this.getAgentInfoCompleted -= value;
             }
         }
 
@@ -157,10 +157,10 @@ namespace Statistic.ServiceReference1 {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
             add {
-                this.cg += value;
+                this.openCompleted += value;
             }
             remove {
-                this.cg -= value;
+                this.openCompleted -= value;
             }
         }
 
@@ -170,10 +170,10 @@ namespace Statistic.ServiceReference1 {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
             add {
-                this.ch += value;
+                this.closeCompleted += value;
             }
             remove {
-                this.ch -= value;
+                this.closeCompleted -= value;
             }
         }
 

@@ -65,9 +65,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_DayCompleted(object state) {
-            if ((this.ca != null)) {
+            if ((this.getIncomingCallInfo_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ca(this, new GetIncomingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIncomingCallInfo_DayCompleted(this, new GetIncomingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_MonthCompleted(object state) {
-            if ((this.cb != null)) {
+            if ((this.getIncomingCallInfo_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cb(this, new GetIncomingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIncomingCallInfo_MonthCompleted(this, new GetIncomingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_HourCompleted(object state) {
-            if ((this.cc != null)) {
+            if ((this.getServiceQuality_HourCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cc(this, new GetServiceQuality_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServiceQuality_HourCompleted(this, new GetServiceQuality_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_DayCompleted(object state) {
-            if ((this.cd != null)) {
+            if ((this.getServiceQuality_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cd(this, new GetServiceQuality_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServiceQuality_DayCompleted(this, new GetServiceQuality_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetServiceQuality_MonthCompleted(object state) {
-            if ((this.ce != null)) {
+            if ((this.getServiceQuality_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ce(this, new GetServiceQuality_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServiceQuality_MonthCompleted(this, new GetServiceQuality_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentInfoCompleted(object state) {
-            if ((this.cf != null)) {
+            if ((this.getAgentInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cf(this, new GetAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentInfoCompleted(this, new GetAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.cg != null)) {
+            if ((this.openCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.ch != null)) {
+            if ((this.closeCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.closeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

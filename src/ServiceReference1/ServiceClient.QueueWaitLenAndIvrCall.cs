@@ -76,12 +76,12 @@ namespace Statistic.ServiceReference1 {
         private void OnGetQueueWaitLen_HourCompleted(object state) {
             // If nobody subscribed, the result and any error are dropped without notice. Attach
             // the handler before calling the Async method, or the outcome of that call is lost.
-            if ((this.bm != null)) {
+            if ((this.getQueueWaitLen_HourCompleted != null)) {
                 // The state passed in by InvokeAsync is always this type, so the cast holds. It
                 // carries the results, the error, the cancel flag and the caller's userState
                 // together.
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bm(this, new GetQueueWaitLen_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getQueueWaitLen_HourCompleted(this, new GetQueueWaitLen_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetQueueWaitLen_DayCompleted(object state) {
-            if ((this.bn != null)) {
+            if ((this.getQueueWaitLen_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bn(this, new GetQueueWaitLen_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getQueueWaitLen_DayCompleted(this, new GetQueueWaitLen_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetQueueWaitLen_MonthCompleted(object state) {
-            if ((this.bo != null)) {
+            if ((this.getQueueWaitLen_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bo(this, new GetQueueWaitLen_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getQueueWaitLen_MonthCompleted(this, new GetQueueWaitLen_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_HourCompleted(object state) {
-            if ((this.bp != null)) {
+            if ((this.getIvrCallTelephoneTraffic_HourCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bp(this, new GetIvrCallTelephoneTraffic_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIvrCallTelephoneTraffic_HourCompleted(this, new GetIvrCallTelephoneTraffic_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_DayCompleted(object state) {
-            if ((this.bq != null)) {
+            if ((this.getIvrCallTelephoneTraffic_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bq(this, new GetIvrCallTelephoneTraffic_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIvrCallTelephoneTraffic_DayCompleted(this, new GetIvrCallTelephoneTraffic_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace Statistic.ServiceReference1 {
         /// When no handler is attached, the result and any error are discarded.
         /// </summary>
         private void OnGetIvrCallTelephoneTraffic_MonthCompleted(object state) {
-            if ((this.br != null)) {
+            if ((this.getIvrCallTelephoneTraffic_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.br(this, new GetIvrCallTelephoneTraffic_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIvrCallTelephoneTraffic_MonthCompleted(this, new GetIvrCallTelephoneTraffic_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

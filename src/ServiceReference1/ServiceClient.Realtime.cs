@@ -95,11 +95,11 @@ namespace Statistic.ServiceReference1 {
         /// InvokeAsyncCompletedEventArgs that ClientBase passes to this callback.
         /// </summary>
         private void OnGetRealtimeTelephoneTrafficCompleted(object state) {
-            if ((this.bf != null)) {
+            if ((this.getRealtimeTelephoneTrafficCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied into the operation's own
                 // event-args type, so subscribers get a typed result.
-                this.bf(this, new GetRealtimeTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRealtimeTelephoneTrafficCompleted(this, new GetRealtimeTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Statistic.ServiceReference1 {
         /// Raised only when someone has subscribed. Otherwise the string result is discarded.
         /// </summary>
         private void OnGetRealtimeTelephoneTraffic2Completed(object state) {
-            if ((this.bg != null)) {
+            if ((this.getRealtimeTelephoneTraffic2Completed != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bg(this, new GetRealtimeTelephoneTraffic2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRealtimeTelephoneTraffic2Completed(this, new GetRealtimeTelephoneTraffic2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace Statistic.ServiceReference1 {
         /// Skipped entirely when the event has no subscribers.
         /// </summary>
         private void OnGetRealtimeTelephoneTraffic3Completed(object state) {
-            if ((this.bh != null)) {
+            if ((this.getRealtimeTelephoneTraffic3Completed != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bh(this, new GetRealtimeTelephoneTraffic3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRealtimeTelephoneTraffic3Completed(this, new GetRealtimeTelephoneTraffic3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace Statistic.ServiceReference1 {
         /// reply is lost.
         /// </summary>
         private void OnGetQueueWaitNumCompleted(object state) {
-            if ((this.bi != null)) {
+            if ((this.getQueueWaitNumCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bi(this, new GetQueueWaitNumCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getQueueWaitNumCompleted(this, new GetQueueWaitNumCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Statistic.ServiceReference1 {
         /// Raised only with a subscriber attached.
         /// </summary>
         private void OnGetQueueWaitNum2Completed(object state) {
-            if ((this.bj != null)) {
+            if ((this.getQueueWaitNum2Completed != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bj(this, new GetQueueWaitNum2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getQueueWaitNum2Completed(this, new GetQueueWaitNum2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace Statistic.ServiceReference1 {
         /// dropped.
         /// </summary>
         private void OnGetRelatimeAgentInfoCompleted(object state) {
-            if ((this.bk != null)) {
+            if ((this.getRelatimeAgentInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bk(this, new GetRelatimeAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRelatimeAgentInfoCompleted(this, new GetRelatimeAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -653,9 +653,9 @@ namespace Statistic.ServiceReference1 {
         /// exception.
         /// </summary>
         private void OnGetTodayTelephoneTrafficCompleted(object state) {
-            if ((this.bl != null)) {
+            if ((this.getTodayTelephoneTrafficCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bl(this, new GetTodayTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTodayTelephoneTrafficCompleted(this, new GetTodayTelephoneTrafficCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -16,9 +16,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_HourCompleted(object state) {
-            if ((this.bs != null)) {
+            if ((this.getTrunkingCallInfo_HourCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bs(this, new GetTrunkingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTrunkingCallInfo_HourCompleted(this, new GetTrunkingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_DayCompleted(object state) {
-            if ((this.bt != null)) {
+            if ((this.getTrunkingCallInfo_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bt(this, new GetTrunkingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTrunkingCallInfo_DayCompleted(this, new GetTrunkingCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetTrunkingCallInfo_MonthCompleted(object state) {
-            if ((this.bu != null)) {
+            if ((this.getTrunkingCallInfo_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bu(this, new GetTrunkingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTrunkingCallInfo_MonthCompleted(this, new GetTrunkingCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_HourCompleted(object state) {
-            if ((this.bv != null)) {
+            if ((this.getAgentCallInfo_HourCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bv(this, new GetAgentCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentCallInfo_HourCompleted(this, new GetAgentCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_DayCompleted(object state) {
-            if ((this.bw != null)) {
+            if ((this.getAgentCallInfo_DayCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bw(this, new GetAgentCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentCallInfo_DayCompleted(this, new GetAgentCallInfo_DayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentCallInfo_MonthCompleted(object state) {
-            if ((this.bx != null)) {
+            if ((this.getAgentCallInfo_MonthCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bx(this, new GetAgentCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentCallInfo_MonthCompleted(this, new GetAgentCallInfo_MonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetIncomingCallInfo_HourCompleted(object state) {
-            if ((this.bz != null)) {
+            if ((this.getIncomingCallInfo_HourCompleted != null)) {
                 System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Statistic.ServiceReference1.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bz(this, new GetIncomingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIncomingCallInfo_HourCompleted(this, new GetIncomingCallInfo_HourCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

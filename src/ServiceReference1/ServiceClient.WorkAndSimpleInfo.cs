@@ -426,9 +426,9 @@ namespace Statistic.ServiceReference1 {
         }
         
         private void OnGetAgentGroupSimpleInfoCompleted(object state) {
-            if ((this.aw != null)) {
+            if ((this.getAgentGroupSimpleInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.aw(this, new GetAgentGroupSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAgentGroupSimpleInfoCompleted(this, new GetAgentGroupSimpleInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
