@@ -76,13 +76,13 @@ namespace Statistic
 
                     returnTvi.IsSelected = true;
                     // The walk goes up through Parent until it reaches something that is not an
-                    // ItemBase, meaning the tree itself.
-                    ItemBase parent = returnTvi.Parent as ItemBase;
+                    // TreeViewItem, meaning the tree itself.
+                    TreeViewItem parent = returnTvi.Parent as TreeViewItem;
 
                     while (parent != null)
                     {
                         parent.IsExpanded = true;
-                        parent = parent.Parent as ItemBase;
+                        parent = parent.Parent as TreeViewItem;
                     }
                 }
             }

@@ -275,14 +275,10 @@ namespace System.Windows.Controls
         public object Header { get; set; }
     }
 
-    public class ItemBase : ItemsControl
+    public class TreeViewItem : ItemsControl
     {
         public object Header { get; set; }
         public bool IsExpanded { get; set; }
-    }
-
-    public class TreeViewItem : ItemBase
-    {
         public bool IsSelected { get; set; }
     }
 
