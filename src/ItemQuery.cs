@@ -35,8 +35,7 @@ namespace Statistic {
 				// the caller.
 				sqlAdapter.Fill(dataSet,"Item");
 			}
-			catch(Exception e) {
-				string errorMessage = e.Message;
+			catch {
 				throw;
 			}
 			finally {
@@ -61,8 +60,7 @@ namespace Statistic {
 			try {
 				sqlAdapter.Fill(dataSet,"Item");
 			}
-			catch(Exception e) {
-				string errorMessage = e.Message;
+			catch {
 				throw;
 			}
 			finally {

@@ -49,7 +49,7 @@ namespace Statistic.Report
                 // The operation returns connectRate as a string, so double.Parse throws if it is
                 // empty or not in the current culture's number format.
                 turtle.Value = double.Parse(info.response.connectRate);
-                TTTextBox.Text = info.response.connectRate.ToString();
+                TTTextBox.Text = info.response.connectRate;
                 // This text is set to a fixed value rather than to anything in the response.
                 lostTerminateTime.Text = "5%";
                 noAnswerTerminateTime.Text = info.response.noAnswerTerminateTime.ToString();
@@ -62,9 +62,7 @@ namespace Statistic.Report
         #region 查询语言
         private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
         {
-            string str;
-            str = e.Language.GetString(e.ResId);
-            return str;
+            return e.Language.GetString(e.ResId);
         }
         #endregion
     }

@@ -51,9 +51,7 @@ namespace Statistic.Report
         #region 查询语言
         private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
         {
-            string str;
-            str = e.Language.GetString(e.ResId);
-            return str;
+            return e.Language.GetString(e.ResId);
         }
         #endregion
     }

@@ -45,7 +45,6 @@ namespace Statistic.Report
                 MessageBox.Show(e.Error.Message);
                 return;
             }
-            var info = e.Result;
             grideView.DataContext = e.Result.response;
 
             ShowStatusControl.Hide(this);
@@ -55,9 +54,7 @@ namespace Statistic.Report
         #region 查询语言
         private string RES_UiLanguageChanged(UiLanguageChangedEventArgs e)
         {
-            string str;
-            str = e.Language.GetString(e.ResId);
-            return str;
+            return e.Language.GetString(e.ResId);
         }
         #endregion
     }
