@@ -400,12 +400,12 @@ namespace Statistic
                 DateTime cur_time = DateTime.Now.ToLocalTime();
                 // The next top of the hour: at 14:25 this is 15:00. If the chosen end equals it,
                 // the current time is sent instead, so the query does not reach into the future.
-                DateTime chuli=new DateTime(cur_time.Year,cur_time.Month,cur_time.Day,cur_time.Hour,0,0).AddHours(1);
+                DateTime next_hour=new DateTime(cur_time.Year,cur_time.Month,cur_time.Day,cur_time.Hour,0,0).AddHours(1);
                 DateTime _start_time=DateTime.Parse(comboBox1.SelectedValue.ToString());
                 // A time-only string parses to that time on today's date, so "15:00:00" becomes
                 // today at 15:00. All ranges are therefore within today.
                 DateTime _end_time=DateTime.Parse(comboBox2.SelectedValue.ToString());
-                if (_end_time == chuli)
+                if (_end_time == next_hour)
                 {
                     GetInitalData(_start_time, cur_time);
                 }
@@ -526,10 +526,10 @@ namespace Statistic
             finally
             {
                 CanExcute = true;
-                int endnum=DateTime.Now.ToLocalTime().Hour;
+                int cur_num=DateTime.Now.ToLocalTime().Hour;
                 // Live refresh runs only while the range is exactly the current hour to the next
                 // hour. Any other range is a fixed history and stops the timer.
-                if (comboBox1.SelectedIndex == endnum && comboBox2.SelectedIndex == endnum + 1)
+                if (comboBox1.SelectedIndex == cur_num && comboBox2.SelectedIndex == cur_num + 1)
                 {
                     newTimer1.Start();
                 }

@@ -48,8 +48,8 @@ namespace Statistic.Report
             {
                 // The operation returns connectRate as a string, so double.Parse throws if it is
                 // empty or not in the current culture's number format.
-                turtle.Value = double.Parse(info.response.connectRate);
-                TTTextBox.Text = info.response.connectRate;
+                connectRateProgressBar.Value = double.Parse(info.response.connectRate);
+                connectRateText.Text = info.response.connectRate;
                 // This text is set to a fixed value rather than to anything in the response.
                 lostTerminateTime.Text = "5%";
                 noAnswerTerminateTime.Text = info.response.noAnswerTerminateTime.ToString();

@@ -142,8 +142,8 @@ namespace Statistic.Tests
         {
             PluginHost program = Query("Report/SearchIvrAgentGroup");
 
-            Assert.Equal(25, Value(program, "turtle"));
-            Assert.Equal(new[] { "25", "5%", "1" }, new[] { "TTTextBox", "lostTerminateTime", "noAnswerTerminateTime" }.Select(n => Text(program, n)));
+            Assert.Equal(25, Value(program, "connectRateProgressBar"));
+            Assert.Equal(new[] { "25", "5%", "1" }, new[] { "connectRateText", "lostTerminateTime", "noAnswerTerminateTime" }.Select(n => Text(program, n)));
             Assert.Equal(Visibility.Visible, ((Grid)program.Find("grid1")).Visibility);
         }
 
