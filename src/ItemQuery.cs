@@ -35,9 +35,6 @@ namespace Statistic {
 				// the caller.
 				sqlAdapter.Fill(dataSet,"Item");
 			}
-			catch {
-				throw;
-			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();
 				sqlConnection.Dispose();
@@ -59,9 +56,6 @@ namespace Statistic {
 			dataSet = new DataSet();
 			try {
 				sqlAdapter.Fill(dataSet,"Item");
-			}
-			catch {
-				throw;
 			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();

@@ -45,9 +45,6 @@ namespace Statistic
 			try {
 				sqlAdapter.Fill(dataSet,"a");
 			}
-			catch {
-				throw;
-			}
 			finally {
 				if (sqlConnection.State == ConnectionState.Open) sqlConnection.Close();
 				sqlConnection.Dispose();
